@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
@@ -101,7 +102,7 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => valueMember; set { valueMember = value; Change(); } }
         public List<LookUpColumnInfo> Columns { get; } = new List<LookUpColumnInfo>();
         public int DropDownRows { get; set; }
-        public PopupFilterMode PopupFilterMode { get; set; }
+        public Enum PopupFilterMode { get; set; }
 
         // Picture
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
@@ -134,6 +135,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItem { }
     public class RepositoryItemCheckEdit : RepositoryItem { }
     public class RepositoryItemComboBox : RepositoryItem { }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    // The forms only import this namespace.
+    internal static class DXErrorProviderNamespace { }
 }
 
 namespace DevExpress.XtraEditors

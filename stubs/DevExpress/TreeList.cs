@@ -169,7 +169,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListOptionsEditForm { public bool Visible { get; set; } = true; }
+    public class TreeListOptionsEditForm { public Utils.DefaultBoolean Visible { get; set; } }
 
     public class TreeListColumn : Component
     {
