@@ -7,7 +7,7 @@
 // with the /str option, or rebuild your VS project.
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
-internal sealed class ScriptTemplates {
+internal sealed partial class ScriptTemplates {
     
     private static global::System.Resources.ResourceManager resourceMan;
     
