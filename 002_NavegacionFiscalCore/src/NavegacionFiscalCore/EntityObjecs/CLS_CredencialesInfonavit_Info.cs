@@ -87,10 +87,20 @@ namespace NavegacionFiscalCore.EntityObjecs
             public const string TipoLoginIMSS = "TipoLoginIMSS";
         }
 
+        /// <summary>
+        /// FiscalNavigatorForm casts imssLoginTypeCombo.SelectedIndex (also stored as TipoCer,
+        /// which CLS_WebBrowserIMSS compares with PFX/CERKEY) to this enum. USER_PASS and
+        /// Exactamente take the certificate only, as PFX; FIEL_PASS and ConUsuario also take the
+        /// key file, as CERKEY.
+        /// </summary>
         public enum TipoLogeoImss
         {
             PFX,
-            CERKEY
+            CERKEY,
+            USER_PASS = PFX,
+            FIEL_PASS = CERKEY,
+            Exactamente = PFX,
+            ConUsuario = CERKEY
         }
     }
 }

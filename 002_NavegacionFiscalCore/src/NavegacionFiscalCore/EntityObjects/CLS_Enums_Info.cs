@@ -9,7 +9,13 @@ namespace NavegacionFiscalCore.EntityObjects
         {
             Agregar,
             Modificar,
-            Ninguno
+            Ninguno,
+            // UrlNavigatorForm passes Add/Edit to UrlEditForm, which switches on Nueva/Editar, so
+            // each pair is the same value as Agregar/Modificar.
+            Add = Agregar,
+            Edit = Modificar,
+            Editar = Modificar,
+            Nueva = Agregar
         }
 
         /// <summary>
@@ -40,26 +46,61 @@ namespace NavegacionFiscalCore.EntityObjects
             PROCURA,
             SISCON,
             COMPRANET,
-            PEMEX
+            PEMEX,
+            DIOT,
+            DEVOLUCIONES,
+            Notarias,
+            Personal,
+            SegSocial,
+            Gobmx,
+            Infonavit,
+            IP,
+            CONCILIACIONES,
+            GENERALES,
+            OTRAS
         }
 
         public enum DeleteDocument
         {
             No,
-            Si
+            Si,
+            NotSAT,
+            SAT
         }
 
+        /// <summary>
+        /// OpinionCumplimientoForm lists Enum.GetNames and compares the combo index with the
+        /// value, so the members stay numbered 0, 1, 2... without gaps.
+        /// </summary>
         public enum DocumentSAT
         {
             Constancia_de_Situacion_Fiscal,
-            Opinion_de_Cumplimiento_de_obligaciones_Fiscales
+            Opinion_de_Cumplimiento_de_obligaciones_Fiscales,
+            ConstanciaSituacionFiscal,
+            Received,
+            SAT_OpinionCumplimiento,
+            SAT_POS,
+            Send
         }
 
         public enum DownloadType
         {
             None,
             SendMail,
-            ShareURL
+            ShareURL,
+            // DownloadTaskForm sets Email and CLS_WebBrowserBase.Download sends only SendMail.
+            Email = SendMail
+        }
+
+        public enum EventStatus
+        {
+            Close,
+            Disabled,
+            Error,
+            Exists,
+            Hide,
+            Saved,
+            Seguimiento
         }
 
         public enum PermissionType
@@ -67,7 +108,11 @@ namespace NavegacionFiscalCore.EntityObjects
             General,
             User,
             Group,
-            stand
+            stand,
+            // BrowserPermissionsForm takes the type as its combo index + 1 (Usuario, Grupo, Puesto).
+            Usuario = User,
+            Grupo = Group,
+            Puesto = stand
         }
 
         public enum SendEmail
@@ -96,7 +141,62 @@ namespace NavegacionFiscalCore.EntityObjects
             NINGUNO,
             SISCON,
             COMPRANET,
-            PEMEX
+            PEMEX,
+            AVISO,
+            AduanasExport,
+            BANDEJA_ENTRADA,
+            BUZON_TRIBUTARIO,
+            BancoCFDIReal,
+            BoletinInfonavit,
+            BrowserIMSS,
+            CARGA_DOCUMENTOS,
+            CEDToEFT,
+            CFDI_PLUS,
+            CONSULTA_SOLICITUD,
+            CSD,
+            CalculadorImss,
+            CalculadorPrydyCartas,
+            CertiCedulas,
+            Compranet,
+            ConfigurarPerfil,
+            DEVOLUCIONES,
+            DIOT,
+            DesancesoLaboral,
+            EFB,
+            EFTToCED,
+            ESTATUS_INICIO,
+            EZV,
+            EZV_IMP,
+            EmisorBuilder,
+            Favoritos,
+            GestorIdentificador,
+            Gobmx,
+            Historial,
+            IP,
+            Infonavit,
+            LibreriaIMSS,
+            NavegadorCFDIReal,
+            NavegadorDJ102,
+            NavegadorGeneralSUA,
+            NavegadorZorroLiquidacion103,
+            Notarias,
+            NotificacionIMSS,
+            PRODUCTIVA,
+            PT,
+            PersonalFolio,
+            Procura,
+            Publicaciones,
+            REQUERIMIENTOS,
+            RFC_CSD_COMPLETO,
+            RFC_CSD_Unico,
+            RecepcionCFDI,
+            RevistaFiscal,
+            SAT_APP,
+            SAT_INTERNET,
+            SOLICITUD_CONFIDENCIAL,
+            SegSocial,
+            T309,
+            VisitasFrecuentes
         }
 
         public enum TypeEmail
@@ -106,12 +206,26 @@ namespace NavegacionFiscalCore.EntityObjects
             CCO
         }
 
+        public enum TypeOnOff
+        {
+            N,
+            S
+        }
+
+        /// <summary>
+        /// BrowserPermissionsForm saves Usuario/Grupo/Puesto by name, so they keep values of
+        /// their own.
+        /// </summary>
         public enum TypePermition
         {
             USUARIO,
             GRUPO,
             PUESTO,
-            NINGUNO
+            NINGUNO,
+            Usuario,
+            Grupo,
+            Puesto,
+            Ninguno
         }
 
         /// <summary>
