@@ -15,7 +15,7 @@ GRANT ALL PRIVILEGES ON navegacionfiscal.* TO 'navegador'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON navegacionfiscal.* TO 'navegador'@'localhost';
 SQL
 # Schema and sample data files, in order (added as the stand-ins and the core bring them).
-SCHEMA_FILES=""
+SCHEMA_FILES="stubs/Lorvavex/Database/lorvavex-schema.sql 002_NavegacionFiscalCore/Database/navegacionfiscal-schema.sql stubs/Lorvavex/Database/lorvavex-sample.sql"
 for f in $SCHEMA_FILES; do
   $SQL navegacionfiscal < "$ROOT/$f"
 done

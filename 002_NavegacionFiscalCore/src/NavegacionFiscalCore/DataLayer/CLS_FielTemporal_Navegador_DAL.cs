@@ -6,16 +6,16 @@ namespace NavegacionFiscalCore.DataLayer
 	using System.Collections.Generic;
 	using System.Data;
 
-	using NASA.PROCNASA.GLOBAL;
-	using NASA.PROCNASA.DataAccess;
+	using static LORVAVEX.EVRERA.GLOBAL;
+	using LORVAVEX.EVRERA.DataAccess;
 
 	using NASA.CONSOFT.Satelites.Guardata.Core.EntityObjects;
 	using NavegacionFiscalCore.EntityObjects;
 
 	using FirebirdCryptography = Cryptography.Components.FirebirdCryptography;
 
-	using DataAccessFunc = NASA.CONSOFT.CoreFoundation.eBOOK.DataLayer.Functions;
-	using DataLayer_Consoft = NASA.CONSOFT.CoreFoundation;
+	using DataAccessFunc = LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer.Functions;
+	using DataLayer_Consoft = LORVAVEX.MINETRA.CoreFoundation;
 
 
 

@@ -2,9 +2,9 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
 {
     using LORVAVEX.MINETRA.CoreFoundation.Common.DataLayer;
     using LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
-    using LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer.ModEnums;
-    using LORVAVEX.PROCNASA.GLOBAL;
-    using LORVAVEX.PROCNASA.DataAccess;
+    using static LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer.ModEnums;
+    using static LORVAVEX.EVRERA.GLOBAL;
+    using LORVAVEX.EVRERA.DataAccess;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -40,7 +40,7 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
         /// Returns null when no table name is known, when the query yields nothing, or when no row
         /// has N_RCD equal to Id. Only the first matching row is mapped.
         /// </summary>
-        public NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info GetEntityObject(int Id)
+        public NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info GetEntityObject(int Id)
         {
             if (!string.IsNullOrEmpty(this.qd))
             {
@@ -59,14 +59,14 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
         /// Maps one row to an entity. A DBNull column leaves that property at its default: 0, null
         /// or false.
         /// </summary>
-        private NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info qf(DataRow drSource)
+        private NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info qf(DataRow drSource)
         {
             // Every column indexed below must exist in the row, or the DataRow indexer throws.
             if (drSource == null)
             {
                 throw new ArgumentNullException("drSource");
             }
-            NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info info = new NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info();
+            NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info info = new NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info();
             if (drSource["NUM_DOC"] != DBNull.Value)
             {
                 info.Id = Convert.ToInt32(drSource["NUM_DOC"]);
@@ -102,7 +102,7 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
         /// Returns the result of InsertinBook. It returns 0 when the entity is null or no table
         /// name is set, and in that case nothing is written.
         /// </summary>
-        public int Insert(NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info LorvavexProcess_)
+        public int Insert(NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info LorvavexProcess_)
         {
             try
             {
@@ -135,7 +135,7 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
         /// The row is chosen by the entity's Id, widened to long. A null entity or an empty table
         /// name returns 0 without writing.
         /// </summary>
-        public int Update(NavegacionFiscalCore.EntityObjects.Procesos.CLS_LorvavexProcess_Info LorvavexProcess_)
+        public int Update(NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info LorvavexProcess_)
         {
             try
             {
