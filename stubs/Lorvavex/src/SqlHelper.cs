@@ -8,7 +8,8 @@
 //   2. @@RowCount                              -> ROW_COUNT() (rows matched, as SQL Server counts)
 //   3. getdate()                               -> NOW()
 //   4. ISNULL(a, b)                            -> IFNULL(a, b)
-//   5. UPDATE x SET ... FROM t x JOIN ... [WHERE ...] -> UPDATE t x JOIN ... SET ... [WHERE ...]
+//   5. UPDATE x SET ... FROM t x JOIN ... [WHERE ...] -> UPDATE t x JOIN ... SET ... [WHERE ...],
+//      its table aliases written as declared (MariaDB compares them by case)
 //   6. IF [NOT] EXISTS (...) BEGIN ... END     -> BEGIN NOT ATOMIC IF [NOT] EXISTS (...) THEN ... END IF; END
 //   7. DECLARE @x type;                        -> SET @x = NULL; and SELECT @x = expr -> SELECT @x := expr
 // New SQL passes its values as System.Data.SqlClient.SqlParameter, handed to MariaDB as they are.
@@ -145,8 +146,14 @@ namespace LORVAVEX.EVRERA.DataAccess
             // 4. ISNULL(a, b)
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", Opts);
             // 5. UPDATE ... FROM ... JOIN (one statement)
-            sql = Regex.Replace(sql, @"^\s*UPDATE\s+(\w+)\s+SET\s+(.+?)\s+FROM\s+(.+?\bJOIN\b.+?)(\s+WHERE\s+.*)?$",
-                m => "UPDATE " + m.Groups[3].Value + " SET " + m.Groups[2].Value + m.Groups[4].Value, Opts);
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s+(\w+)\s+SET\s+(.+?)\s+FROM\s+(.+?\bJOIN\b.+?)(\s+WHERE\s+.*)?$", Opts);
+            if (update.Success)
+            {
+                sql = "UPDATE " + update.Groups[3].Value + " SET " + update.Groups[2].Value + update.Groups[4].Value;
+                // MariaDB compares table aliases by case (r1 is not R1); write each as declared.
+                foreach (Match alias in Regex.Matches(update.Groups[3].Value, @"(?:FROM|JOIN|^)\s*\w+\s+(\w+)", Opts))
+                    sql = Regex.Replace(sql, @"\b" + alias.Groups[1].Value + @"\.", alias.Groups[1].Value + ".", Opts);
+            }
             // 6. IF [NOT] EXISTS (...) BEGIN ... END
             sql = Regex.Replace(sql, @"\bIF\s+((?:NOT\s+)?EXISTS\s*\(.*?\))\s*BEGIN\b(.*?)\bEND\b",
                 m => "BEGIN NOT ATOMIC IF " + m.Groups[1].Value + " THEN " + m.Groups[2].Value + " END IF; END;", Opts);
