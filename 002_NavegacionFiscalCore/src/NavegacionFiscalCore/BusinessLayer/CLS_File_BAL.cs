@@ -1,6 +1,6 @@
-using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.DataLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
 using System;
 using System.IO;
 
