@@ -1,6 +1,6 @@
 using System;
-using LORVAVEX.PROCNASA.DataAccess;
-using LORVAVEX.PROCNASA.GLOBAL;
+using LORVAVEX.EVRERA.DataAccess;
+using static LORVAVEX.EVRERA.GLOBAL;
 
 internal sealed class DatabaseSetup
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.Text;
-using ProcnasaDataAccess=NASA.PROCNASA.DataAccess;
-using NasaBooksEnum=NASA.CONSOFT.CoreFoundation.eBOOK.DataLayer;
+using ProcnasaDataAccess=LORVAVEX.EVRERA.DataAccess;
+using NasaBooksEnum=LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
 using EntityObject=NavegacionFiscalCore.EntityObjects;
 
-using NasaMaestra=NASA.CONSOFT.CoreFoundation.eBOOK.DataLayer;
+using NasaMaestra=LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
 
-using NASA.CONSOFT.CoreFoundation.Common.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.Common.DataLayer;
 
 sealed class EmailDocumentSatService
 {
@@ -22,9 +22,9 @@ sealed class EmailDocumentSatService
 
     public EmailDocumentSatService()
     {
-        if (!string.IsNullOrEmpty(NASA.PROCNASA.GLOBAL.CONFIG.SystemConnectionString))
+        if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
         {
-            SetConnectionString(NASA.PROCNASA.GLOBAL.CONFIG.SystemConnectionString);
+            SetConnectionString(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString);
             _obj = new NasaMaestra.CLS_MAESTRA() { ConnectionString = GetConnectionString() };
             HeaderTableName = _obj.GetHeaderTableName(Encoding.ASCII.GetString(new byte[] { 67, 76, 83, 95, 80, 82, 79, 70, 73, 76, 69, 83, 95 }));
             DetailTableName = _obj.GetDetailTableName(Encoding.ASCII.GetString(new byte[] { 67, 76, 83, 95, 80, 82, 79, 70, 73, 76, 69, 83, 95 }));

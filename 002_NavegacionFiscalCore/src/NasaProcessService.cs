@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using EntityObject = NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info;
-using DataAccess = NavegacionFiscalCore.DataLayer.Procesos.CLS_NasaProcess_DAL;
-using NasaBooks = NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NasaBookEntities = NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
-using NasaBookCollections = NASA.CONSOFT.CoreFoundation.eBOOK.BusinessLayer;
+using DataAccess = NavegacionFiscalCore.DataLayer.Procesos.CLS_LorvavexProcess_DAL;
+using NasaBooks = LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using NasaBookEntities = LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using NasaBookCollections = LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
 
 sealed class NasaProcessService
 {

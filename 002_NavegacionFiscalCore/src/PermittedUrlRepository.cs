@@ -1,14 +1,14 @@
 using NavegacionFiscalCore.EntityObjects;
-using NASA.CONSOFT.CoreFoundation.eBOOK.DataLayer;
-using NASA.CONSOFT.CoreFoundation.Common.DataLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
-using NASA.CONSOFT.CoreFoundation.eBOOK.BusinessLayer;
-using NASA.PROCNASA.DataAccess;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.Common.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
+using LORVAVEX.EVRERA.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using NASA.PROCNASA;
+using LORVAVEX.EVRERA;
 
 internal sealed class PermittedUrlRepository
 {
