@@ -52,3 +52,99 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   VALUES ('URLPermitidas', 'URL permitidas', 'URLPermitidas_ENC', 'URLPermitidas_DET');
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('FielTemporal_Navegador', 'Datos de la FIEL', 'FielTemporal_Navegador', NULL);
+
+-- Issue 9: URL catalogue, permission and licence books (CLS_URLNavegador_DAL,
+-- CLS_URLRelacionNavegador_DAL, CLS_PermisosNavegador_DAL, CLS_URLPermisosNavegador_DAL,
+-- CLS_PermisosNavegadorInfonavit_DAL, CLS_ThirdPartyLicensesDAL).
+
+-- Book URLNavegador: the portal URL catalogue; Seccion is the portal the browsers ask for.
+CREATE TABLE IF NOT EXISTS URLNavegador_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  Nombre VARCHAR(255) NULL,
+  URLPrincipal TEXT NULL,
+  URLFinal TEXT NULL,
+  URLCIEC TEXT NULL,
+  URLFIEL TEXT NULL,
+  Seccion VARCHAR(50) NULL,
+  Principal BOOLEAN NOT NULL DEFAULT 0,
+  TipoDePortal VARCHAR(50) NULL
+);
+
+-- Book URLRelacionNavegador: a catalogue URL (idURL) shown under another one (idURLPadre).
+CREATE TABLE IF NOT EXISTS URLRelacionNavegador_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  idURL INT NOT NULL DEFAULT 0,
+  idURLPadre INT NOT NULL DEFAULT 0,
+  KEY IX_URLRelacionNavegador_ENC (idURL)
+);
+
+-- Book PermisosNavegador: browser access of a user (Clave = initials), group or position
+-- (Tipo), Permiso S/N; URL and IdURL are linked to URLPermitidas by CLS_URLPermitida_DAL.UpdateURL.
+CREATE TABLE IF NOT EXISTS PermisosNavegador_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  ID VARCHAR(50) NULL,
+  Clave VARCHAR(100) NULL,
+  Nombre VARCHAR(255) NULL,
+  Tipo VARCHAR(20) NULL,
+  Permiso VARCHAR(20) NULL,
+  URL TEXT NULL,
+  IdURL INT NULL
+);
+
+-- Book URLPermisosNavegador: permission of a user, group or position on a catalogue URL.
+CREATE TABLE IF NOT EXISTS URLPermisosNavegador_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  idURL INT NOT NULL DEFAULT 0,
+  idPadre INT NOT NULL DEFAULT 0,
+  Permiso BOOLEAN NOT NULL DEFAULT 0,
+  idUsuario INT NOT NULL DEFAULT 0,
+  idGrupo INT NOT NULL DEFAULT 0,
+  idPuesto INT NOT NULL DEFAULT 0,
+  KEY IX_URLPermisosNavegador_ENC (idURL)
+);
+
+-- Book PermisosNavegadorInfonavit: INFONAVIT employer registrations allowed to a user, group or position.
+CREATE TABLE IF NOT EXISTS PermisosNavegadorInfonavit_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  Permiso BOOLEAN NOT NULL DEFAULT 0,
+  idNumRegPatronal INT NOT NULL DEFAULT 0,
+  idPadre INT NOT NULL DEFAULT 0,
+  idUsuario INT NOT NULL DEFAULT 0,
+  idGrupo INT NOT NULL DEFAULT 0,
+  idPuesto INT NOT NULL DEFAULT 0
+);
+
+-- Book ThirdPartyLicenses: third-party licences kept locally (ARTICULO, VERSION).
+CREATE TABLE IF NOT EXISTS ThirdPartyLicenses_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  FHA_INICIOVIGENCIA DATETIME NULL,
+  FHA_FINVIGENCIA DATETIME NULL,
+  FHA_PEDIDO DATETIME NULL,
+  NUM_ORDEN VARCHAR(100) NULL,
+  ARTICULO VARCHAR(100) NULL,
+  _USUARIO VARCHAR(255) NULL,
+  _CONTRASENIA VARCHAR(255) NULL,
+  LICENCIA TEXT NULL,
+  VERSION VARCHAR(50) NULL,
+  FHA_VERIFICACION DATETIME NULL
+);
+
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE) VALUES
+  ('URLNavegador', 'Catálogo de URL del navegador', 'URLNavegador_ENC', NULL),
+  ('URLRelacionNavegador', 'Relaciones de URL del navegador', 'URLRelacionNavegador_ENC', NULL),
+  ('PermisosNavegador', 'Permisos del navegador', 'PermisosNavegador_ENC', NULL),
+  ('URLPermisosNavegador', 'Permisos por URL del navegador', 'URLPermisosNavegador_ENC', NULL),
+  ('PermisosNavegadorInfonavit', 'Permisos por registro patronal INFONAVIT', 'PermisosNavegadorInfonavit_ENC', NULL),
+  ('ThirdPartyLicenses', 'Licencias de terceros', 'ThirdPartyLicenses_ENC', NULL);
