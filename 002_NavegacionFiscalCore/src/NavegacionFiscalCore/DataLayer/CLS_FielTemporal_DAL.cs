@@ -9,7 +9,7 @@ namespace NavegacionFiscalCore.DataLayer
 	using static LORVAVEX.EVRERA.GLOBAL;
 	using LORVAVEX.EVRERA.DataAccess;
 
-	using NASA.CONSOFT.Satelites.Guardata.Core.EntityObjects;
+	using LORVAVEX.MINETRA.Satelites.Guardata.Core.EntityObjects;
 	using NavegacionFiscalCore.EntityObjects;
 
 	using FirebirdCryptography = Cryptography.Components.FirebirdCryptography;
@@ -336,8 +336,8 @@ namespace NavegacionFiscalCore.DataLayer
 					CertInfo.Password = CertificadoInfo.Password;
 					// Both files are read into memory here, so a file that disappears after the
 					// extraction fails at this point.
-					CertInfo.CetificateFileBytes = NASA.PROCNASA.BusinessLayer.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.CetificateFile.Trim());
-					CertInfo.KeyFileBytes = NASA.PROCNASA.BusinessLayer.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.KeyFile.Trim());
+					CertInfo.CetificateFileBytes = LORVAVEX.MINETRA.WinForms.Common.Classes.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.CetificateFile.Trim());
+					CertInfo.KeyFileBytes = LORVAVEX.MINETRA.WinForms.Common.Classes.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.KeyFile.Trim());
 					CertInfo.PrivateKeyLength = Certificate.PrivateKeyLength; 
 
 				}

@@ -9,7 +9,7 @@ namespace NavegacionFiscalCore.DataLayer
 	using static LORVAVEX.EVRERA.GLOBAL;
 	using LORVAVEX.EVRERA.DataAccess;
 
-	using NASA.CONSOFT.Satelites.Guardata.Core.EntityObjects;
+	using LORVAVEX.MINETRA.Satelites.Guardata.Core.EntityObjects;
 	using NavegacionFiscalCore.EntityObjects;
 
 	using FirebirdCryptography = Cryptography.Components.FirebirdCryptography;
@@ -363,10 +363,10 @@ namespace NavegacionFiscalCore.DataLayer
 					CertInfo.KeyFile = CertificadoInfo.KeyFile;
 					CertInfo.CetificateFile = CertificadoInfo.CetificateFile;
 					CertInfo.Password = CertificadoInfo.Password;
-					CertInfo.CetificateFileBytes = NASA.PROCNASA.BusinessLayer.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.CetificateFile.Trim());
+					CertInfo.CetificateFileBytes = LORVAVEX.MINETRA.WinForms.Common.Classes.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.CetificateFile.Trim());
 					// The key file is read here too, so the success path needs a readable key path
 					// even though the checks above allow it to be blank.
-					CertInfo.KeyFileBytes = NASA.PROCNASA.BusinessLayer.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.KeyFile.Trim());
+					CertInfo.KeyFileBytes = LORVAVEX.MINETRA.WinForms.Common.Classes.CLS_FileAccess.GetFileAsByteArray(CertificadoInfo.KeyFile.Trim());
 					CertInfo.PrivateKeyLength = Certificate.PrivateKeyLength;
 					// Tipo is carried over so the caller can save the result under the same type.
 					CertInfo.Tipo = CertificadoInfo.Tipo;
