@@ -22,7 +22,6 @@ namespace LORVAVEX.MINETRA.WinForms.Common
             DataGridView grid = view.GridControl;
             if (grid == null) return;
             grid.DataBindingComplete += (s, e) => AttachColumn();
-            grid.CellFormatting += OnCellFormatting;
             grid.CellClick += OnCellClick;
             AttachColumn();
         }
@@ -36,7 +35,8 @@ namespace LORVAVEX.MINETRA.WinForms.Common
             object row = _view == null ? null : _view.GetRow(rowHandle);
             if (row == null || _selection.Contains(row) == select) return;
             if (select) _selection.Add(row); else _selection.Remove(row);
-            _view.GridControl.InvalidateRow(rowHandle);
+            if (_view.GridControl.Columns.Contains(CheckColumnName))
+                _view.GridControl.Rows[rowHandle].Cells[CheckColumnName].Value = select;
         }
 
         public void SelectAll()
@@ -48,7 +48,7 @@ namespace LORVAVEX.MINETRA.WinForms.Common
         public void ClearSelection()
         {
             _selection.Clear();
-            if (_view != null && _view.GridControl != null) _view.GridControl.Invalidate();
+            if (_view != null && _view.GridControl != null) ShowChecks();
         }
 
         /// <summary>Puts the check column back after each binding (the grid rebuilds its columns)
@@ -64,13 +64,15 @@ namespace LORVAVEX.MINETRA.WinForms.Common
             List<object> rows = new List<object>();
             for (int i = 0; i < _view.RowCount; i++) rows.Add(_view.GetRow(i));
             _selection.RemoveAll(r => !rows.Contains(r));
+            ShowChecks();
         }
 
-        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private void ShowChecks()
         {
-            if (e.RowIndex < 0 || _view.GridControl.Columns[e.ColumnIndex].Name != CheckColumnName) return;
-            e.Value = _selection.Contains(_view.GetRow(e.RowIndex));
-            e.FormattingApplied = true;
+            DataGridView grid = _view.GridControl;
+            if (!grid.Columns.Contains(CheckColumnName)) return;
+            for (int i = 0; i < grid.Rows.Count; i++)
+                grid.Rows[i].Cells[CheckColumnName].Value = _selection.Contains(_view.GetRow(i));
         }
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)

@@ -38,10 +38,12 @@ namespace LORVAVEX.MINETRA.WinForms
         private void OnProgressTableChanged(object sender, EventArgs e)
         {
             if (IsDisposed || !IsHandleCreated) return;
-            if (InvokeRequired) { BeginInvoke(new Action(Refresh)); return; }
+            if (InvokeRequired) { BeginInvoke(new EventHandler(OnProgressTableChanged), sender, e); return; }
             if (gridProgress.RowCount > 0)
                 gridProgress.FirstDisplayedScrollingRowIndex = gridProgress.RowCount - 1;
             Refresh();
+            // Lets the window map and paint while its owner keeps the UI thread busy.
+            Application.DoEvents();
         }
 
         protected override void Dispose(bool disposing)
