@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using LORVAVEX.MINETRA.CoreFoundation.Common.DataLayer;
+using NavegacionFiscalCore.DataLayer;
+using NavegacionFiscalCore.EntityObjects;
+
+namespace NavegacionFiscalCore.BusinessLayer
+{
+    /// <summary>
+    /// Business layer de las credenciales del portal PROCURA (book CredencialesPROCURA). La
+    /// contraseña llega ya cifrada (CLS_Encryption.AES256_Encrypt) y se guarda tal cual.
+    /// </summary>
+    public class CLS_CredencialesPROCURA_BAL
+    {
+        #region Member Variables
+
+        /// <summary>
+        /// Nombre del book de credenciales
+        /// </summary>
+        public const string BookName = "CredencialesPROCURA";
+
+        private CLS_Credenciales_DAL _oDAL;
+
+        #endregion
+
+        #region Constructors
+
+        public CLS_CredencialesPROCURA_BAL()
+        {
+            _oDAL = new CLS_Credenciales_DAL(BookName);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Credenciales registradas para el grid (NUM_DOC, User).
+        /// </summary>
+        public DataTable getCredPROCURA()
+        {
+            return _oDAL.GetEntityObjectTable("NUM_DOC, [User]");
+        }
+
+        /// <summary>
+        /// Tabla de ayuda para elegir la credencial; la columna 0 es el id.
+        /// </summary>
+        public DataTable getSimpleHelpTable()
+        {
+            return getCredPROCURA();
+        }
+
+        /// <summary>
+        /// Configuración general: la primera credencial registrada, o null si no hay ninguna.
+        /// </summary>
+        public CLS_CredencialesPROCURA_Info GetConfiguracionGeneral()
+        {
+            return GetEntityObject(0);
+        }
+
+        /// <summary>
+        /// Credencial con el id indicado, o null si no existe.
+        /// </summary>
+        public CLS_CredencialesPROCURA_Info GetEntityObject(int Id)
+        {
+            try
+            {
+                DataRow row = _oDAL.GetEntityObject(Id);
+                if (row == null)
+                {
+                    return null;
+                }
+                return new CLS_CredencialesPROCURA_Info
+                {
+                    Id = Convert.ToInt32(row[CLS_CredencialesPROCURA_Info.FieldNames.Id]),
+                    User = row[CLS_CredencialesPROCURA_Info.FieldNames.User].ToString(),
+                    Password = row[CLS_CredencialesPROCURA_Info.FieldNames.Password].ToString(),
+                    TipoLoginIMSS = Convert.ToInt32(row[CLS_CredencialesPROCURA_Info.FieldNames.TipoLoginIMSS])
+                };
+            }
+            catch (Exception ex)
+            {
+                throw new Exception("CLS_CredencialesPROCURA_BAL.GetEntityObject: " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Id mayor a cero actualiza el registro; si no, inserta uno nuevo.
+        /// </summary>
+        /// <returns>NUM_DOC insertado o registros actualizados.</returns>
+        public int Save(CLS_CredencialesPROCURA_Info Info)
+        {
+            try
+            {
+                if (Info == null)
+                {
+                    return 0;
+                }
+                List<CLS_FieldValues> campos = new List<CLS_FieldValues>();
+                campos.Add(new CLS_FieldValues(CLS_CredencialesPROCURA_Info.FieldNames.User, Info.User));
+                campos.Add(new CLS_FieldValues(CLS_CredencialesPROCURA_Info.FieldNames.Password, Info.Password));
+                campos.Add(new CLS_FieldValues(CLS_CredencialesPROCURA_Info.FieldNames.TipoLoginIMSS, Info.TipoLoginIMSS.ToString()));
+                return (Info.Id > 0) ? _oDAL.Update(campos, Info.Id) : _oDAL.Insert(campos);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception("CLS_CredencialesPROCURA_BAL.Save: " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Elimina la credencial del usuario indicado.
+        /// </summary>
+        /// <returns>Registros eliminados.</returns>
+        public int Delete(string User)
+        {
+            return _oDAL.Delete(new Dictionary<string, string> { { CLS_CredencialesPROCURA_Info.FieldNames.User, User } });
+        }
+    }
+}
