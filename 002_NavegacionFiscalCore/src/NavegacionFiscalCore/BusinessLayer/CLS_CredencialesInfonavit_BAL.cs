@@ -93,7 +93,7 @@ namespace NavegacionFiscalCore.BusinessLayer
                 campos.Add(new CLS_FieldValues(CLS_CredencialesInfonavit_Info.FieldNames.NumeroDeRegistro, Info.NumeroDeRegistro));
                 campos.Add(new CLS_FieldValues(CLS_CredencialesInfonavit_Info.FieldNames.CorreoElectronico, Info.CorreoElectronico));
                 campos.Add(new CLS_FieldValues(CLS_CredencialesInfonavit_Info.FieldNames.Password, Info.Password));
-                campos.Add(new CLS_FieldValues(CLS_CredencialesInfonavit_Info.FieldNames.TipoLoginIMSS, Info.TipoLoginIMSS.ToString()));
+                campos.Add(new CLS_FieldValues(CLS_CredencialesInfonavit_Info.FieldNames.TipoLoginIMSS, Info.TipoLoginIMSS));
                 return (Info.Id > 0) ? _oDAL.Update(campos, Info.Id) : _oDAL.Insert(campos);
             }
             catch (Exception ex)

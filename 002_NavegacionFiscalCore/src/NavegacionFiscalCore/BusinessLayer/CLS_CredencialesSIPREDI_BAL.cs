@@ -98,7 +98,7 @@ namespace NavegacionFiscalCore.BusinessLayer
                 List<CLS_FieldValues> campos = new List<CLS_FieldValues>();
                 campos.Add(new CLS_FieldValues(CLS_CredencialesSIPREDI_info.FieldNames.User, Info.User));
                 campos.Add(new CLS_FieldValues(CLS_CredencialesSIPREDI_info.FieldNames.Password, Info.Password));
-                campos.Add(new CLS_FieldValues(CLS_CredencialesSIPREDI_info.FieldNames.TipoLoginIMSS, Info.TipoLoginIMSS.ToString()));
+                campos.Add(new CLS_FieldValues(CLS_CredencialesSIPREDI_info.FieldNames.TipoLoginIMSS, Info.TipoLoginIMSS));
                 return (Info.Id > 0) ? _oDAL.Update(campos, Info.Id) : _oDAL.Insert(campos);
             }
             catch (Exception ex)

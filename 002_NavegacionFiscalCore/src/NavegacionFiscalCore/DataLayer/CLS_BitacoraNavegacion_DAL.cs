@@ -37,7 +37,7 @@ namespace NavegacionFiscalCore.DataLayer
                 List<CLS_FieldValues> campos = new List<CLS_FieldValues>();
                 campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.UserName, Info.UserName));
                 campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.URL, Info.URL));
-                campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.FechaRegistro, (Info.FechaRegistro ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss")));
+                campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.FechaRegistro, Info.FechaRegistro, ModEnums.FieldType.DATETIME));
                 campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.Resultado, Info.Resultado));
                 campos.Add(new CLS_FieldValues(CLS_BitacoraNavegacion_Info.FieldNames.MensajeError, Info.MensajeError));
                 return Functions.InsertinBook(BookName, campos, null, this.ConnectionString);

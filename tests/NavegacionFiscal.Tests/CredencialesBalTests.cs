@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.Linq;
+using NavegacionFiscalCore.BusinessLayer;
+using NavegacionFiscalCore.EntityObjects;
+using NavegacionFiscalCore.EntityObjecs;
+using Xunit;
+
+namespace NavegacionFiscal.Tests
+{
+    /// <summary>
+    /// Issue 8: the credential, FIEL and navigation-log business layers against MariaDB. Every
+    /// value carries a suffix of this run, and each test removes the rows it made.
+    /// </summary>
+    [Collection("Database")]
+    public class CredencialesBalTests
+    {
+        private readonly string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private static bool Lista(DataTable dt, string columna, string valor)
+        {
+            return dt != null && dt.Rows.Cast<DataRow>().Any(r => r[columna].ToString() == valor);
+        }
+
+        private static void Borrar(string tabla, int id)
+        {
+            LORVAVEX.EVRERA.DataAccess.SqlHelper.ExecuteNonQuery("DELETE FROM " + tabla + " WHERE ABS(NUM_DOC) = @id",
+                LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString, new System.Data.SqlClient.SqlParameter("@id", id));
+        }
+
+        [Fact]
+        public void Procura_SaveListEditDeleteAndGeneralRecord()
+        {
+            var bal = new CLS_CredencialesPROCURA_BAL();
+            int id1 = bal.Save(new CLS_CredencialesPROCURA_Info { User = "uno" + run, Password = "cifrada1", TipoLoginIMSS = 1 });
+            int id2 = bal.Save(new CLS_CredencialesPROCURA_Info { User = "dos" + run, Password = "cifrada2" });
+            try
+            {
+                Assert.True(id1 > 0 && id2 > id1);
+                DataTable dt = bal.getCredPROCURA();
+                Assert.True(Lista(dt, "User", "uno" + run) && Lista(dt, "User", "dos" + run));
+                Assert.True(Lista(bal.getSimpleHelpTable(), bal.getSimpleHelpTable().Columns[0].ColumnName, id2.ToString()));
+
+                CLS_CredencialesPROCURA_Info uno = bal.GetEntityObject(id1);
+                Assert.Equal(1, uno.TipoLoginIMSS);
+                uno.Password = "cifrada1b";
+                Assert.Equal(1, bal.Save(uno));
+                Assert.Equal("cifrada1b", bal.GetEntityObject(id1).Password);
+
+                Assert.Equal(1, bal.Delete("dos" + run));
+                Assert.Equal(0, bal.Delete("dos" + run));
+                Assert.False(Lista(bal.getCredPROCURA(), "User", "dos" + run));
+                Assert.Null(bal.GetEntityObject(id2));
+
+                // The general record is the first active credential.
+                int primero = bal.getCredPROCURA().Rows.Cast<DataRow>().Min(r => Convert.ToInt32(r["NUM_DOC"]));
+                Assert.Equal(primero, bal.GetConfiguracionGeneral().Id);
+            }
+            finally
+            {
+                Borrar("CredencialesPROCURA_ENC", id1);
+                Borrar("CredencialesPROCURA_ENC", id2);
+            }
+        }
+
+        [Fact]
+        public void Sipredi_DeletesByUser()
+        {
+            var bal = new CLS_CredencialesSIPREDI_BAL();
+            int id = bal.Save(new CLS_CredencialesSIPREDI_info { User = "sip" + run, Password = "x" });
+            try
+            {
+                Assert.Equal("sip" + run, bal.GetEntityObject(id).User);
+                Assert.True(Lista(bal.getCredSIPREDI(), "User", "sip" + run));
+                Assert.NotNull(bal.GetConfiguracionGeneral());
+                Assert.Equal(1, bal.Delete("sip" + run));
+            }
+            finally { Borrar("CredencialesSIPREDI_ENC", id); }
+        }
+
+        [Fact]
+        public void Pemex_DeletesById()
+        {
+            var bal = new CLS_CredencialesPEMEX_BAL();
+            int id = bal.Save(new CLS_CredencialesPEMEX_Info { User = "pmx" + run, Password = "x" });
+            try
+            {
+                Assert.True(Lista(bal.getCredPEMEX(), "User", "pmx" + run));
+                Assert.Equal(0, bal.Delete("pmx" + run));
+                Assert.Equal(1, bal.Delete(id.ToString()));
+                Assert.Null(bal.GetEntityObject(id));
+            }
+            finally { Borrar("CredencialesPEMEX_ENC", id); }
+        }
+
+        [Fact]
+        public void Infonavit_DeletesByRegistryAndUser()
+        {
+            var bal = new CLS_CredencialesInfonavit_BAL();
+            int id = bal.Save(new CLS_CredencialesInfonavit_Info { NumeroDeRegistro = "R" + run, CorreoElectronico = "c" + run + "@x.mx", Password = "x", TipoLoginIMSS = 1 });
+            try
+            {
+                Assert.True(Lista(bal.getCredInfonavitwId(), "ID_NumeroRepatronal", id.ToString()));
+                Assert.True(Lista(bal.getCredInfonavit(), "NumeroDeRegistro", "R" + run));
+                Assert.NotNull(bal.GetConfiguracionGeneral());
+                Assert.Equal(0, bal.Delete("R" + run, "otro@x.mx"));
+                Assert.Equal(1, bal.Delete("R" + run, "c" + run + "@x.mx"));
+            }
+            finally { Borrar("CredencialesInfonavit_ENC", id); }
+        }
+
+        [Fact]
+        public void FuncionPublica_DeletesByRfcAndHomoclave()
+        {
+            var bal = new CLS_CredencialesFuncionPublica_BAL();
+            string rfc = "FP" + run.Substring(0, 8).ToUpper();
+            int id = bal.Save(new CLS_CredencialesFuncionPublica_Info { RFC = rfc, Homoclave = "A1B", Password = "x" });
+            try
+            {
+                Assert.True(Lista(bal.GetCredFuncionPublica(), "RFC", rfc));
+                Assert.NotNull(bal.GetConfiguracionGeneral());
+                Assert.Equal(0, bal.Delete(rfc, "ZZZ"));
+                Assert.Equal(1, bal.Delete(rfc, "A1B"));
+            }
+            finally { Borrar("CredencialesFuncionPublica_ENC", id); }
+        }
+
+        [Fact]
+        public void Bitacora_SavesOneRow()
+        {
+            int id = new CLS_BitacoraNavegacion_BAL().Save(new CLS_BitacoraNavegacion_Info
+            {
+                UserName = "admin", URL = "https://portal/" + run, FechaRegistro = DateTime.Now, Resultado = "Prueba", MensajeError = string.Empty
+            });
+            try { Assert.True(id > 0); }
+            finally { Borrar("BitacoraNavegacion_ENC", id); }
+        }
+    }
+}
