@@ -148,3 +148,94 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   ('URLPermisosNavegador', 'Permisos por URL del navegador', 'URLPermisosNavegador_ENC', NULL),
   ('PermisosNavegadorInfonavit', 'Permisos por registro patronal INFONAVIT', 'PermisosNavegadorInfonavit_ENC', NULL),
   ('ThirdPartyLicenses', 'Licencias de terceros', 'ThirdPartyLicenses_ENC', NULL);
+-- Issue 8: credential, FIEL and navigation-log books --------------------------------------------
+
+-- Books Credenciales* (CLS_Credenciales*_BAL): portal credentials; the password is stored as the
+-- callers hand it (AES-256 text).
+CREATE TABLE IF NOT EXISTS CredencialesInfonavit_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  NumeroDeRegistro VARCHAR(50) NULL,
+  CorreoElectronico VARCHAR(150) NULL,
+  Password VARCHAR(500) NULL,
+  TipoLoginIMSS INT NULL
+);
+
+CREATE TABLE IF NOT EXISTS CredencialesSIPREDI_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  User VARCHAR(150) NULL,
+  Password VARCHAR(500) NULL,
+  TipoLoginIMSS INT NULL
+);
+
+CREATE TABLE IF NOT EXISTS CredencialesPROCURA_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  User VARCHAR(150) NULL,
+  Password VARCHAR(500) NULL,
+  TipoLoginIMSS INT NULL
+);
+
+CREATE TABLE IF NOT EXISTS CredencialesPEMEX_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  User VARCHAR(150) NULL,
+  Password VARCHAR(500) NULL
+);
+
+CREATE TABLE IF NOT EXISTS CredencialesFuncionPublica_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  RFC VARCHAR(13) NULL,
+  Homoclave VARCHAR(10) NULL,
+  Password VARCHAR(500) NULL
+);
+
+-- Book BitacoraNavegacion (CLS_BitacoraNavegacion_BAL): one row per portal navigation step.
+CREATE TABLE IF NOT EXISTS BitacoraNavegacion_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  UserName VARCHAR(50) NULL,
+  URL TEXT NULL,
+  FechaRegistro DATETIME NULL,
+  Resultado TEXT NULL,
+  MensajeError TEXT NULL
+);
+
+-- Book Aud_FielTemporal (CLS_FielTemporal_DAL): the single e.firma record (ID 1). The DAL reads
+-- it by the book name and the column ID, so ID mirrors NUM_DOC; RUTA_KEY is column 2 of
+-- SELECT *, which FiscalNavigatorForm reads by index.
+CREATE TABLE IF NOT EXISTS Aud_FielTemporal (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  RUTA_CERTIFICADO VARCHAR(500) NULL,
+  RUTA_KEY VARCHAR(500) NULL,
+  RFC VARCHAR(13) NULL,
+  CLAVE_PRIVADA VARCHAR(500) NULL,
+  VALIDO_DE DATETIME NULL,
+  VALIDO_HASTA DATETIME NULL,
+  ID INT AS (NUM_DOC) VIRTUAL,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL
+);
+
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('CredencialesInfonavit', 'Credenciales IMSS / INFONAVIT', 'CredencialesInfonavit_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('CredencialesSIPREDI', 'Credenciales SIPREDI', 'CredencialesSIPREDI_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('CredencialesPROCURA', 'Credenciales PROCURA', 'CredencialesPROCURA_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('CredencialesPEMEX', 'Credenciales PEMEX', 'CredencialesPEMEX_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('CredencialesFuncionPublica', 'Credenciales Función Pública', 'CredencialesFuncionPublica_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('BitacoraNavegacion', 'Bitácora de navegación', 'BitacoraNavegacion_ENC', NULL);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('Aud_FielTemporal', 'FIEL temporal', 'Aud_FielTemporal', NULL);
