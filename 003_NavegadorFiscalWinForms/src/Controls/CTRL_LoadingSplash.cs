@@ -63,6 +63,14 @@ namespace NavegadorFiscalWinForms.Controls
             InitSplash(Parent, TextAlign, true, typeBrowser);
         }
 
+        /// <summary>
+        /// Sin tipo de navegador: conserva la imagen del diseñador (SAT no tiene caso en SetCorrectImage).
+        /// </summary>
+        public CTRL_LoadingSplash(Control Parent)
+            : this(Parent, NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.TypeBrowser.SAT)
+        {
+        }
+
         #endregion
 
         #region Loading Splach Properties Disign

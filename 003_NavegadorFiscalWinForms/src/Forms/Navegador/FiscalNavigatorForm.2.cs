@@ -2,7 +2,7 @@ using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjecs;
 using NavegacionFiscalCore.EntityObjects;
 using LORVAVEX.MINETRA.WinForms.Common.Classes;
-using LORVAVEX.EVRERA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 using LORVAVEX.EVRERA.BusinessLayer;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;

@@ -57,7 +57,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
 
                     // The listener expects "UploadFiel", then "UploadFielCompleted", then the
                     // message step. Renaming a step string breaks that handler.
-                    backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo { StepCustom = "UploadFiel", MssgGral = "Cargando archivos" });
+                    backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo { StepCustom = "UploadFiel", MssgGral = "Cargando archivos" });
 
                     // A new temporary id is taken on every call, so each upload gets its own
                     // attachment slot rather than replacing an earlier one.
@@ -131,14 +131,14 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
 
                     //Datos guardados
                     backgroundCallBack.FireEvent(new
-                        LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                        NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                         {
                             StepCustom = "UploadFielCompleted"
                         });
                     #region Mensaje de carga
 
                     backgroundCallBack.FireEvent(new
-                        LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                        NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                         {
                             StepCustom = "Se cargo correctamente tu archivo .cer y .key de tu respaldo " + ls_Backup,
                         });
@@ -150,7 +150,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             catch (Exception ex)
             {
                 backgroundCallBack.FireEvent(new
-                    LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                    NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "UploadError",
                     MssgError = string.Format("{0}", ex.Message)
@@ -228,7 +228,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                 if (loCLS_Certificado_Info != null)
                 {
                     #region <Subiendo Archivo>
-                    backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                    backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                     {
                         StepCustom = "UploadFiel",
                         MssgGral = "Cargando archivos"
@@ -296,13 +296,13 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     #endregion
 
                     //Datos guardados
-                    backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                    backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                     {
                         StepCustom = "UploadFielCompleted"
                     });
                     #region Mensaje de carga
 
-                    backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                    backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                     {
 
                         StepCustom = "" + "Se ha guardado correctamente tu archivo(s) de " + ls_Backup
@@ -315,7 +315,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             }
             catch (Exception ex)
             {
-                backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "UploadError",
                     MssgError = string.Format("{0}", ex.Message)
@@ -379,11 +379,11 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
         {
             // Both start steps are sent before the try, so the listener sees them even when
             // GetData throws.
-            backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+            backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
             {
                 StepCustom = "LoadBeginningTransactionGrid"
             });
-            backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+            backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
             {
                 StepCustom = "LoadTransactionGrid",
                 MssgGral = "Cargando Informacion"
@@ -419,14 +419,14 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
 
                 // The table reaches the grid through TableValue on this step. This method binds no
                 // grid itself.
-                backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "LoadTransactionGridCompleted",
                     TableValue = ldtDatos
                 });
 
                 //Finalizo la operacion
-                backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "LoadTransactionGridCompletedEnded"
 
@@ -435,7 +435,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             }
             catch (Exception ex)
             {
-                backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "LoadTransactionGridCompletedError",
                     MssgError = string.Format("{0}", ex.Message)
@@ -474,7 +474,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                 {
                     #region <Subiendo Archivo>
 
-                    backgroundCallBack.FireEvent(new LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo { StepCustom = "UploadFiel", MssgGral = "Cargando archivos" });
+                    backgroundCallBack.FireEvent(new NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo { StepCustom = "UploadFiel", MssgGral = "Cargando archivos" });
                     #region Archivos
                     loCLS_Fiel_Info = new NavegacionFiscalCore.BusinessLayer.CLS_FielTemporal_BAL().GetFIELInfo();
                     // With no stored FIEL the id falls back to 1. Otherwise the existing record's
@@ -539,14 +539,14 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     }
                     //Datos guardados
                     backgroundCallBack.FireEvent(new
-                        LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                        NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                         {
                             StepCustom = "UploadFielCompleted"
                         });
                     #region Mensaje de carga
 
                     backgroundCallBack.FireEvent(new
-                        LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                        NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                         {
                             StepCustom = "",
                         });
@@ -558,7 +558,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             catch (Exception ex)
             {
                 backgroundCallBack.FireEvent(new
-                    LORVAVEX.EVRERA.BackgroundTask.CLS_BackgroundResponseInfo
+                    NavegacionFiscalCore.BackgroundTask.CLS_BackgroundResponseInfo
                 {
                     StepCustom = "UploadError",
                     MssgError = string.Format("{0}", ex.Message)

@@ -3,7 +3,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
    using LORVAVEX.MINETRA.WinForms;
    using DevExpress.XtraLayout.Utils;
    using NavegacionFiscalCore.BusinessLayer;
-   using LORVAVEX.EVRERA.BackgroundTask;
+   using NavegacionFiscalCore.BackgroundTask;
    using System;
    using System.Data;
    using System.Windows.Forms;

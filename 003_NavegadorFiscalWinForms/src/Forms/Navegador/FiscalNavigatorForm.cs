@@ -4,9 +4,9 @@ using EO.WebEngine;
 using LORVAVEX.MINETRA.WinForms;
 using LORVAVEX.MINETRA.WinForms.Common.Classes;
 using LORVAVEX.MINETRA.WinForms.Common.Interfaces;
-using LORVAVEX.PROCNASA.BackgroundTask;
-using LORVAVEX.PROCNASA.BusinessLayer;
-using LORVAVEX.PROCNASA.Controls;
+using NavegacionFiscalCore.BackgroundTask;
+using LORVAVEX.EVRERA.BusinessLayer;
+using NavegadorFiscalWinForms.Controls;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.BusinessLayer.Extensions;
 using NavegacionFiscalCore.EntityObjecs;
@@ -599,7 +599,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
         /// </summary>
         private void OnOpenNavigatorDialog(object sender, EventArgs e)
         {
-            FiscalNavigatorDialogForm dialog = new FiscalNavigatorDialogForm();
+            FiscalBrowserForm dialog = new FiscalBrowserForm();
             dialog.ShowDialog();
         }
         #endregion
