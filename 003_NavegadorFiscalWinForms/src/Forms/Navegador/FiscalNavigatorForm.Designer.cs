@@ -266,14 +266,11 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             this.RibbonControl.MaxItemId = 3;
             this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage1});
-            this.RibbonControl.Size = new System.Drawing.Size(920, 130);
             this.RibbonControl.Toolbar.ShowCustomizeItem = false;
             // 
             // ClientPanel
             // 
             this.ClientPanel.Controls.Add(this.mainTabControl);
-            this.ClientPanel.Location = new System.Drawing.Point(0, 130);
-            this.ClientPanel.Size = new System.Drawing.Size(920, 500);
             // 
             // imssLoginTypeCombo
             // 
@@ -622,6 +619,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             this.loginWeb.Name = "loginWeb";
             this.loginWeb.Size = new System.Drawing.Size(400, 20);
             this.loginWeb.Text = "Acceso por el portal con certificado .pfx";
+            this.loginWeb.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // layoutControlItem8
             // 
@@ -1901,7 +1899,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             this.pemexLayoutGroup.Location = new System.Drawing.Point(450, 240);
             this.pemexLayoutGroup.Name = "pemexLayoutGroup";
             this.pemexLayoutGroup.Size = new System.Drawing.Size(440, 190);
-            this.pemexLayoutGroup.Text = "FIEL de colaboradores (SAT_COLABORADORES)";
+            this.pemexLayoutGroup.Text = "FIEL de colaboradores";
             this.pemexLayoutGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // layoutControlGroup3
@@ -1993,9 +1991,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             // 
             // FiscalNavigatorForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(920, 660);
+            this.ClientSize = new System.Drawing.Size(920, 600);
             this.Name = "xNFM100011";
             this.Text = "Navegador Fiscal - Credenciales y FIEL";
             this.Load += new System.EventHandler(this.OnFormLoad);
