@@ -1,7 +1,6 @@
 // Stand-in for constant holders of the vendor framework (not served by any registry here) that
 // the project reads: the download process texts and step names (PAL.DownloadFileConstants; the
-// step names are the ones OpinionCumplimientoForm.Callback handles), the browser steps
-// (Enums.SequenceSteps), the product caption (GralInf), the permissions step key
+// step names are the ones OpinionCumplimientoForm.Callback handles), the product caption (GralInf), the permissions step key
 // (CLS_StringKeys_Data) and, on GLOBAL, the FIEL book/attachment names (gEnumCONSOFT21,
 // FormularyInfo: those UploadFielSAT writes the FIEL files under).
 namespace LORVAVEX.PROCNASA.BusinessLayer
@@ -43,21 +42,6 @@ namespace LORVAVEX.PROCNASA.BusinessLayer
             public const string DownloadFile_BAL_SessionStarted = "UpdateOpenProcess";
             public const string DownloadFile_BAL_SendMail = "GetPackage";
             public const string DownloadFile_BAL_SendMail208 = "EnableStopService";
-        }
-    }
-
-    public class Enums
-    {
-        public enum SequenceSteps
-        {
-            StandBy = 0,
-            ValidationLoginAndSessionActive = 1,
-            AnalyzingLoginO_SessionO = 2,
-            SessionActive = 3,
-            LoginProgress = 4,
-            LoadUrlDefault = 5,
-            RequestValidationProgress = 6,
-            RequestInformationServer = 7
         }
     }
 }

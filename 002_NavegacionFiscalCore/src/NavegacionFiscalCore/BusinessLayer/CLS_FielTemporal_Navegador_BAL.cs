@@ -1,10 +1,10 @@
-using NASA.CONSOFT.CoreFoundation.cryptography;
-using NASA.CONSOFT.CoreFoundation.eBOOK.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.DataLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
-using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.utils;
-using NASA.PROCNASA.GLOBAL;
+using LORVAVEX.MINETRA.CoreFoundation.Common.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.DataLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
+using static LORVAVEX.EVRERA.GLOBAL;
 using NavegacionFiscalCore.DataLayer;
 using NavegacionFiscalCore.EntityObjects;
 using System;

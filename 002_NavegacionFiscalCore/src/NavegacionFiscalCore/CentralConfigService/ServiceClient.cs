@@ -22,11 +22,11 @@ namespace NavegacionFiscalCore.CentralConfigService {
                 base(binding, remoteAddress) {
         }
         
-        public NASA.MINETRA.CoreFoundation.MinetraConfig.CLS_Email_Info GetEmail(string code, string license) {
+        public LORVAVEX.MINETRA.CoreFoundation.MinetraConfig.CLS_Email_Info GetEmail(string code, string license) {
             return base.Channel.GetEmail(code, license);
         }
         
-        public System.Threading.Tasks.Task<NASA.MINETRA.CoreFoundation.MinetraConfig.CLS_Email_Info> GetEmailAsync(string code, string license) {
+        public System.Threading.Tasks.Task<LORVAVEX.MINETRA.CoreFoundation.MinetraConfig.CLS_Email_Info> GetEmailAsync(string code, string license) {
             return base.Channel.GetEmailAsync(code, license);
         }
         

@@ -1,7 +1,7 @@
 using System;
 using EO.WebBrowser;
-using MinetraLogic.EntityObjects;
-using MinetraLogic.Classes;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.WinForms.Common.Classes;
 
 namespace NavegadorFiscalCore.Classes
 {

@@ -1,8 +1,8 @@
 using EO.WebBrowser;
 using LORVAVEX.MINETRA.CoreFoundation.Estuder.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.Estuder.EntityObjects;
-using LORVAVEX.PROCNASA;
-using LORVAVEX.PROCNASA.BackgroundTask;
+using LORVAVEX.EVRERA;
+using NavegacionFiscalCore.BackgroundTask;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using System;

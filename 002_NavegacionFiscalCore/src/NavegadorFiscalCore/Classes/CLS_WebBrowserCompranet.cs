@@ -2,8 +2,9 @@ using EO.WebBrowser;
 using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
-using LORVAVEX.PROCNASA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 using LORVAVEX.PROCNASA.BusinessLayer;
+using LORVAVEX.EVRERA.BusinessLayer;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using System;
@@ -907,17 +908,17 @@ namespace NavegadorFiscalCore.Classes
                 CLS_URLNavegador_BAL urlNavegadorBAL = new CLS_URLNavegador_BAL();
                 this.URLs = urlNavegadorBAL.GetEntityObjects();
                 this.PermisoUsuarioNavegacionBAL = new CLS_PermisosNavegador_BAL();
-                this.PermisoUsuarioNavegacion = this.PermisoUsuarioNavegacionBAL.GetEntityObject(LORVAVEX.PROCNASA.GLOBAL.gUsuario.Iniciales.ToString());
-                int idUsuario = LORVAVEX.PROCNASA.GLOBAL.gUsuario.ID;
-                List<int> grupos = LORVAVEX.PROCNASA.GLOBAL.gUsuario.GroupsIds;
-                int puesto = LORVAVEX.PROCNASA.GLOBAL.gUsuario.Puesto;
+                this.PermisoUsuarioNavegacion = this.PermisoUsuarioNavegacionBAL.GetEntityObject(LORVAVEX.EVRERA.GLOBAL.gUsuario.Iniciales.ToString());
+                int idUsuario = LORVAVEX.EVRERA.GLOBAL.gUsuario.ID;
+                List<int> grupos = LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupsIds;
+                int puesto = LORVAVEX.EVRERA.GLOBAL.gUsuario.Puesto;
                 if (grupos == null)
                 {
                     grupos = new List<int>();
                 }
                 if (grupos.Count <= 0)
                 {
-                    grupos.Add(LORVAVEX.PROCNASA.GLOBAL.gUsuario.GroupId);
+                    grupos.Add(LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupId);
                 }
                 if (this.PermisoUsuarioNavegacion == null)
                 {

@@ -3,7 +3,7 @@ using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
 using LORVAVEX.EVRERA;
-using LORVAVEX.EVRERA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjecs;
 using NavegacionFiscalCore.EntityObjects;

@@ -12,7 +12,7 @@ using EO.WebBrowser;
 using EO.WebEngine;
 
 
-using LORVAVEX.EVRERA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 
 using NavegacionFiscalCore.EntityObjects;
 using NavegacionFiscalCore.BusinessLayer;

@@ -1,16 +1,17 @@
 #region Namespaces
 
 using EO.WebBrowser.DOM;
-using LORVAVEX.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using LORVAVEX.CONSOFT.CoreFoundation.eBook.EntityObjects;
-using LORVAVEX.CONSOFT.CoreFoundation.eBOOK.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using NavegadorFiscalCore.Classes;
 using NavegadorFiscalCore.Forms;
-using LORVAVEX.PROCNASA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 using LORVAVEX.PROCNASA.BusinessLayer;
-using LORVAVEX.PROCNASA.GLOBAL;
+using LORVAVEX.EVRERA.BusinessLayer;
+using static LORVAVEX.EVRERA.GLOBAL;
 using System;
 using System.Collections.Generic;
 using System.Data;

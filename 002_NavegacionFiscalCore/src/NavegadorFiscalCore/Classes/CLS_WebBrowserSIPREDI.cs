@@ -7,9 +7,9 @@ namespace NavegadorFiscalCore.Classes
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using LORVAVEX.PROCNASA.BackgroundTask;
+    using NavegacionFiscalCore.BackgroundTask;
     using LORVAVEX.PROCNASA.BusinessLayer;
-    using LORVAVEX.PROCNASA.GLOBAL;
+    using static LORVAVEX.EVRERA.GLOBAL;
     using NavegacionFiscalCore.BusinessLayer;
     using NavegacionFiscalCore.EntityObjects;
     using System.IO;
@@ -19,7 +19,7 @@ namespace NavegadorFiscalCore.Classes
     using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
     using LORVAVEX.MINETRA.CoreFoundation.eBook;
     using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
-    using Cryptography.BusinessLayer;
+    using LORVAVEX.EVRERA.BusinessLayer;
 
     /// <summary>
     /// 
@@ -1044,6 +1044,10 @@ namespace NavegadorFiscalCore.Classes
         /// 
         /// </summary>
         /// <remarks>Método encargado de revisar si el contenido del documento del navegador esta vacía, es aquí donde el navegador pierde completamente la sesión y avisa para hacer un relogin si la configuración esta activa.</remarks>
+        // Called on each load without a login but defined nowhere in the project; what it did
+        // is not known, so it does nothing here.
+        private void IfValueAPINull() { }
+
         private void CheckPopUpMessage()
         {
             if (HideWebBrowser.CanEvalScript)

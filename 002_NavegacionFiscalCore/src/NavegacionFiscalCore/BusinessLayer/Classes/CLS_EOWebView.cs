@@ -56,7 +56,7 @@ namespace NavegacionFiscalCore.BusinessLayer.Classes
 
                 // Only name, value and domain are copied; path, expiry and secure flags are not
                 // carried over.
-                foreach (Cookie cookie in cookies.GetCookies(Url))
+                foreach (System.Net.Cookie cookie in cookies.GetCookies(Url))
                 {
                     EO.WebEngine.Cookie myCookie = new EO.WebEngine.Cookie(cookie.Name, cookie.Value)
                     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
-using NASA.PROCNASA.BusinessLayer;
+using LORVAVEX.PROCNASA.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using NavegacionFiscalCore.BusinessLayer.Classes;
 using NavegacionFiscalCore.EntityObjects.Procesos;
