@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using EO.WebBrowser;
+using LORVAVEX.EVRERA;
+using LORVAVEX.EVRERA.BusinessLayer;
+using LORVAVEX.EVRERA.Classes;
+using LORVAVEX.EVRERA.DataAccess;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.DataLayer;
+using NavegacionFiscalCore.BackgroundTask;
+using NavegacionFiscalCore.BusinessLayer;
+using NavegacionFiscalCore.BusinessLayer.Procesos;
+using NavegacionFiscalCore.EntityObjecs;
+using NavegacionFiscalCore.EntityObjects;
+using NavegadorFiscalCore.Classes;
+using Xunit;
+
+namespace NavegacionFiscal.Tests
+{
+    /// <summary>
+    /// Issue 10: the background callback, the mail of CLS_DownloadFile_BAL and a portal class
+    /// (INFONAVIT) against MariaDB and the EO stand-in. Each test removes the rows it made.
+    /// </summary>
+    [Collection("Database")]
+    public class Core002Tests
+    {
+        private readonly string marca = "i10-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        private static string Conexion => GLOBAL.CONFIG.SystemConnectionString;
+
+        private static void Borrar(string book, string condicion, object valor)
+        {
+            string tabla = new CLS_MAESTRA { ConnectionString = Conexion }.GetHeaderTableName(book);
+            SqlHelper.ExecuteNonQuery("DELETE FROM " + tabla + " WHERE " + condicion, Conexion, new SqlParameter("@v", valor));
+        }
+
+        [Fact]
+        public void BackgroundCallBack_corre_su_hilo_y_entrega_FireEvent_a_GralCallBack()
+        {
+            CLS_BackgroundCallBack callBack = new CLS_BackgroundCallBack();
+            CLS_BackgroundResponseInfo recibido = null;
+            int hiloPrueba = Thread.CurrentThread.ManagedThreadId, hiloTarea = 0;
+            ManualResetEventSlim llego = new ManualResetEventSlim();
+            callBack.GralCallBack += (s, e) => { recibido = e.Response; llego.Set(); };
+
+            callBack.RunMethod(new Thread(() =>
+            {
+                hiloTarea = Thread.CurrentThread.ManagedThreadId;
+                callBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "BARSTATUS", StrValue = marca });
+            }));
+
+            Assert.True(llego.Wait(5000));
+            Assert.NotEqual(hiloPrueba, hiloTarea);
+            Assert.Equal("BARSTATUS", recibido.StepCustom);
+            Assert.Equal(marca, recibido.StrValue);
+        }
+
+        [Fact]
+        public void DownloadFile_SendMail_envia_el_documento_al_SMTP_local()
+        {
+            // The sample client settings send mail to 127.0.0.1:2525 (lorvavex-sample.sql).
+            TcpListener sink = new TcpListener(IPAddress.Loopback, 2525);
+            sink.Start();
+            Task<string> mensaje = Task.Run(() => RecibirUnCorreo(sink));
+            string archivo = Path.Combine(Path.GetTempPath(), marca + "-opinion.pdf");
+            File.WriteAllText(archivo, "documento");
+            try
+            {
+                bool resultado = false;
+                new CLS_DownloadFile_BAL().SendMail(CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento, archivo, CLS_Enums_Info.DeleteDocument.No, ref resultado);
+
+                Assert.True(resultado);
+                Assert.True(mensaje.Wait(10000));
+                Assert.Contains(marca + "-opinion.pdf", mensaje.Result);
+                Assert.True(File.Exists(archivo));
+            }
+            finally
+            {
+                sink.Stop();
+                File.Delete(archivo);
+            }
+        }
+
+        /// <summary>A one-message SMTP sink: answers each command and returns what DATA carried.</summary>
+        private static string RecibirUnCorreo(TcpListener sink)
+        {
+            using (TcpClient cliente = sink.AcceptTcpClient())
+            using (NetworkStream red = cliente.GetStream())
+            using (StreamReader entrada = new StreamReader(red, Encoding.ASCII))
+            using (StreamWriter salida = new StreamWriter(red, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true })
+            {
+                StringBuilder datos = new StringBuilder();
+                salida.WriteLine("220 localhost");
+                string linea;
+                while ((linea = entrada.ReadLine()) != null)
+                {
+                    string orden = linea.ToUpperInvariant();
+                    if (orden.StartsWith("DATA"))
+                    {
+                        salida.WriteLine("354 fin con .");
+                        while ((linea = entrada.ReadLine()) != null && linea != ".")
+                            datos.AppendLine(linea);
+                        salida.WriteLine("250 OK");
+                    }
+                    else if (orden.StartsWith("QUIT"))
+                    {
+                        salida.WriteLine("221 adios");
+                        break;
+                    }
+                    else
+                        salida.WriteLine("250 OK");
+                }
+                return datos.ToString();
+            }
+        }
+
+        [Fact]
+        public void Portal_INFONAVIT_carga_credencial_y_URL_y_rechaza_la_URL_no_permitida()
+        {
+            string inicio = "https://" + marca + ".example/inicio";
+            int usuario = 900000 + new Random().Next(90000);
+            CLS_UsuarioInfo anterior = GLOBAL.gUsuario;
+            int url = new CLS_URLNavegador_BAL().Save(new CLS_URLNavegador_Info { Nombre = marca, URLPrincipal = inicio, Seccion = "INFONAVIT" });
+            int credencial = new CLS_CredencialesInfonavit_BAL().Save(new CLS_CredencialesInfonavit_Info
+            {
+                NumeroDeRegistro = marca, CorreoElectronico = marca + "@localhost", Password = CLS_Encryption.AES256_Encrypt("secreto")
+            });
+            try
+            {
+                // A user whose permission (Permiso "S") holds only this catalogue URL.
+                GLOBAL.gUsuario = new CLS_UsuarioInfo { ID = usuario, Login = marca, Iniciales = marca };
+                new CLS_PermisosNavegador_BAL().Save(new CLS_PermisosNavegador_Info { _Id = "0", Clave = marca, Nombre = marca, Tipo = "Usuario", Permiso = "S" });
+                new CLS_URLPermisosNavegador_BAL().Save(new CLS_URLPermisosNavegador_Info { idURL = url, idUsuario = usuario, Permiso = true });
+
+                WebView vista = new WebView();
+                CLS_WebBrowserINFONAVIT portal = new CLS_WebBrowserINFONAVIT(vista, new CLS_BackgroundCallBack());
+                Assert.Contains(portal.dtCredInfonavit.Rows.Cast<DataRow>(), r => Convert.ToInt32(r[0]) == credencial);
+                portal.IdNRP = credencial;
+
+                DataTable permitidas = portal.LoadDataURL();
+                Assert.Equal(inicio, permitidas.Select("NUM_DOC = " + url).Single()["URL"]);
+
+                portal.Ingresar(url);
+                Assert.Equal(inicio, vista.Url);
+                Assert.Equal("secreto", portal.Password);
+                Assert.Equal(marca, portal.RFC);
+
+                vista.LoadUrl("https://otro-" + marca + ".example/");
+                Assert.Equal(inicio, vista.Url);
+                vista.LoadUrl(inicio + "/pagina");
+                Assert.Equal(inicio + "/pagina", vista.Url);
+            }
+            finally
+            {
+                GLOBAL.gUsuario = anterior;
+                Borrar("BitacoraNavegacion", "UserName = @v", marca);
+                Borrar("URLPermisosNavegador", "idUsuario = @v", usuario);
+                Borrar("PermisosNavegador", "Clave = @v", marca);
+                Borrar("CredencialesInfonavit", "ABS(NUM_DOC) = @v", credencial);
+                Borrar("URLNavegador", "ABS(NUM_DOC) = @v", url);
+            }
+        }
+    }
+}
