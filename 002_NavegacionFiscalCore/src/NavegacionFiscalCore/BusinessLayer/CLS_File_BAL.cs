@@ -94,7 +94,7 @@ namespace NavegacionFiscalCore.BusinessLayer
 
                             // Returns true even when FileConfigurationIsValid rejects the file and
                             // nothing is saved.
-                            return true;
+                            return oBAL.FileConfigurationIsValid(oFileInfo1); // Mended slip: false when the file was rejected
                         }
                     }
                 }

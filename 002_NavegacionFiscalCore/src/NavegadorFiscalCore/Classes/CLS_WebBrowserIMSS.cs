@@ -317,7 +317,7 @@ namespace NavegadorFiscalCore.Classes
                     case 99:
                         // The retry notice is raised only for the early steps 1, 2 and 99. The
                         // elapsed time in the message is the Seconds component of the TimeSpan.
-                        if ((DateTime.Now - TimeLogin).Milliseconds <= TimerLogin.Interval)
+                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
                         {
                             CallBack.FireEvent(new CLS_BackgroundResponseInfo() { StepCustom = "INICIANDO_CTR_URL", MssgGral = "Tiempo de Espera.", MssgDet = "El servicio FIEL (SAT) te tomo mucho tiempo, te haremos un reintento de la navegación, tiempo inicial:" + System.Environment.NewLine + string.Format("Reintentando {0} de {1} {2}", Num_Intentos, MaximoIntentos, System.Environment.NewLine) + string.Format("Su petición tuvo un tiempo de procesamiento de {0} seg - MAX 180 seg.", (DateTime.Now - TimeLogin).Seconds) });
                         }
@@ -481,7 +481,7 @@ namespace NavegadorFiscalCore.Classes
                             IsLogin = false;
                             ShowCargando(false);
 
-                            if (!string.IsNullOrWhiteSpace(URLNavegadorInfo.URLFIEL) || URLNavegadorInfo.URLFIEL != " ")
+                            if (!string.IsNullOrWhiteSpace(URLNavegadorInfo.URLFIEL) && URLNavegadorInfo.URLFIEL != " ") // Mended slip: || was true for a null URL
                             {
                                 HideWebBrowser.LoadUrl(URLNavegadorInfo.URLFIEL);
                             }

@@ -378,7 +378,7 @@ namespace NavegadorFiscalCore.Classes
                     case 99:
                         // TimeSpan.Milliseconds is only the 0 to 999 part of the elapsed time, so
                         // it is compared with the interval as it stands and not the total.
-                        bool Terminado = (DateTime.Now - TimeLogin).Milliseconds > TimerLogin.Interval;
+                        bool Terminado = (DateTime.Now - TimeLogin).TotalMilliseconds > TimerLogin.Interval; // Mended slip: the total, not the 0-999 part
                         if (Terminado)
                         {
                             resp = new CLS_BackgroundResponseInfo();

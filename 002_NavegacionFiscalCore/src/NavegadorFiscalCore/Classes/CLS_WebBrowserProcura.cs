@@ -317,7 +317,7 @@ namespace NavegadorFiscalCore.Classes
             // length, so with a 60000 ms interval this check always passes. The countdown below
             // likewise uses the 0-59 Seconds component: 75 seconds elapsed shows as 15.
             var dateTotal = DateTime.Now - TimeLogin;
-            if (dateTotal.Milliseconds <= TimerLogin.Interval)
+            if (dateTotal.TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
             {
               CallBack.FireEvent(new CLS_BackgroundResponseInfo
               {

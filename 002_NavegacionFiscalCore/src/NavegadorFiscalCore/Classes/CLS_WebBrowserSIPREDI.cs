@@ -379,7 +379,7 @@ namespace NavegadorFiscalCore.Classes
                     case 99: // Formulario de Login
                         // TimeSpan.Milliseconds is only the 0–999 component of the elapsed time,
                         // not the total duration.
-                        if ((DateTime.Now - TimeLogin).Milliseconds <= TimerLogin.Interval)
+                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
                         {
                             CallBack.FireEvent(
                                 new CLS_BackgroundResponseInfo()
