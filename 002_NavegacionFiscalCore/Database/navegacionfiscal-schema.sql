@@ -148,6 +148,7 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   ('URLPermisosNavegador', 'Permisos por URL del navegador', 'URLPermisosNavegador_ENC', NULL),
   ('PermisosNavegadorInfonavit', 'Permisos por registro patronal INFONAVIT', 'PermisosNavegadorInfonavit_ENC', NULL),
   ('ThirdPartyLicenses', 'Licencias de terceros', 'ThirdPartyLicenses_ENC', NULL);
+
 -- Issue 8: credential, FIEL and navigation-log books --------------------------------------------
 
 -- Books Credenciales* (CLS_Credenciales*_BAL): portal credentials; the password is stored as the

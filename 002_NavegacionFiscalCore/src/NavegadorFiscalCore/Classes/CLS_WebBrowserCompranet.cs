@@ -2,8 +2,9 @@ using EO.WebBrowser;
 using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
-using LORVAVEX.PROCNASA.BackgroundTask;
+using NavegacionFiscalCore.BackgroundTask;
 using LORVAVEX.PROCNASA.BusinessLayer;
+using LORVAVEX.EVRERA.BusinessLayer;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using System;
@@ -281,7 +282,7 @@ namespace NavegadorFiscalCore.Classes
                         // total, so a 3.2 s gap yields 200. This branch only reports retry
                         // progress (attempt n of the maximum and the elapsed seconds); it does not
                         // retry by itself.
-                        if ((DateTime.Now - this.TimeLogin).Milliseconds <= this.TimerLogin.Interval)
+                        if ((DateTime.Now - this.TimeLogin).TotalMilliseconds <= this.TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
                         {
                             this.CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = StringLookup.du(1035936894), MssgGral = StringLookup.du(1035939070), MssgDet = StringLookup.du(1035938986) + Environment.NewLine + string.Format(StringLookup.du(1035937769), this.Num_Intentos, this.MaximoIntentos, Environment.NewLine) + string.Format(StringLookup.du(1035937679), (DateTime.Now - this.TimeLogin).Seconds) });
                         }
@@ -907,17 +908,17 @@ namespace NavegadorFiscalCore.Classes
                 CLS_URLNavegador_BAL urlNavegadorBAL = new CLS_URLNavegador_BAL();
                 this.URLs = urlNavegadorBAL.GetEntityObjects();
                 this.PermisoUsuarioNavegacionBAL = new CLS_PermisosNavegador_BAL();
-                this.PermisoUsuarioNavegacion = this.PermisoUsuarioNavegacionBAL.GetEntityObject(LORVAVEX.PROCNASA.GLOBAL.gUsuario.Iniciales.ToString());
-                int idUsuario = LORVAVEX.PROCNASA.GLOBAL.gUsuario.ID;
-                List<int> grupos = LORVAVEX.PROCNASA.GLOBAL.gUsuario.GroupsIds;
-                int puesto = LORVAVEX.PROCNASA.GLOBAL.gUsuario.Puesto;
+                this.PermisoUsuarioNavegacion = this.PermisoUsuarioNavegacionBAL.GetEntityObject(LORVAVEX.EVRERA.GLOBAL.gUsuario.Iniciales.ToString());
+                int idUsuario = LORVAVEX.EVRERA.GLOBAL.gUsuario.ID;
+                List<int> grupos = LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupsIds;
+                int puesto = LORVAVEX.EVRERA.GLOBAL.gUsuario.Puesto;
                 if (grupos == null)
                 {
                     grupos = new List<int>();
                 }
                 if (grupos.Count <= 0)
                 {
-                    grupos.Add(LORVAVEX.PROCNASA.GLOBAL.gUsuario.GroupId);
+                    grupos.Add(LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupId);
                 }
                 if (this.PermisoUsuarioNavegacion == null)
                 {
