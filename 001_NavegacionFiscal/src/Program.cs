@@ -22,7 +22,7 @@ namespace NavegacionFiscal
             // whole process, window included.
             Task task = new Task(() => LoadMainConfiguration());
             task.Start();
-            Application.Run(new NavegadorFiscalWinForms.Forms.Navegador.xNFM100011());
+            Application.Run(new NavegadorFiscalWinForms.Forms.Navegador.FiscalNavigatorForm());
         }
 
         static void LoadMainConfiguration()

@@ -5,9 +5,9 @@ using System.Text;
 using System.Threading.Tasks;
 using NavegacionFiscalCore.EntityObjects;
 using NavegacionFiscalCore.BusinessLayer;
-using NavegacionFiscalCore.Core;
-using NASA.EVRERA.BusinessLayer;
-using NASA.EVRERA;
+using NavegadorFiscalCore.Core;
+using LORVAVEX.EVRERA.BusinessLayer;
+using LORVAVEX.EVRERA;
 
 namespace NavegadorFiscalWinForms.Classes
 {
@@ -45,7 +45,7 @@ namespace NavegadorFiscalWinForms.Classes
                 if (tpLicenseLocal != null)
                 {
                     contlic = tpLicenseLocal.Id;
-                    License = NASA.EVRERA.Funciones.Decodifica_(tpLicenseLocal.LICENCIA);
+                    License = LORVAVEX.EVRERA.Funciones.Decodifica_(tpLicenseLocal.LICENCIA);
                 }
 
                 // The check compares date parts only, so the service is asked at most once per
@@ -121,7 +121,7 @@ namespace NavegadorFiscalWinForms.Classes
                 // The JSON must be an array whose first element is an object, and only that
                 // element is read. Any other shape throws InvalidCastException. A missing key
                 // throws KeyNotFoundException from the dictionary indexer.
-                Object JSObjectItem = NASA.EVRERA.BusinessLayer.CLS_Json.DeserializeObject(JSString, typeof(Object));
+                Object JSObjectItem = LORVAVEX.EVRERA.BusinessLayer.CLS_Json.DeserializeObject(JSString, typeof(Object));
 
                 NavegacionFiscalCore.EntityObjects.CLS_ThirdPartyLicensesInfo credentials1 = new NavegacionFiscalCore.EntityObjects.CLS_ThirdPartyLicensesInfo();
 

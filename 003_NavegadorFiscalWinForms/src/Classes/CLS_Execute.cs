@@ -4,23 +4,23 @@ using System.IO.Pipes;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using NASA.CONSOFT.CoreFoundation.CHK_NET.EntityObjects;
-using NASA.CONSOFT.CoreFoundation.eBOOK.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
-using NASA.CONSOFT.WinForms.eBook;
-using NASA.PROCNASA;
-using NASA.PROCNASA.BusinessLayer;
-using NASA.PROCNASA.DataAccess;
-using NASA.PROCNASA.Classes;
+using LORVAVEX.MINETRA.CoreFoundation.CHK_NET.EntityObjects;
+using LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects;
+using LORVAVEX.MINETRA.WinForms.eBook;
+using LORVAVEX.EVRERA.BusinessLayer;
+using LORVAVEX.EVRERA;
+using LORVAVEX.EVRERA.DataAccess;
+using LORVAVEX.EVRERA.Classes;
 using NavegacionFiscalCore.BusinessLayer;
 using NavegacionFiscalCore.EntityObjects;
 using NavegadorFiscalWinForms.Forms;
 using NavegadorFiscalWinForms.Forms.Navegador;
 using NavegadorFiscalWinForms.Forms.OpinionCumplimiento;
-using NASA.CONSOFT.CoreFoundation.Chk_Net.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.ConsoftLicenseService;
-using NASA.CONSOFT.WinForms;
+using LORVAVEX.MINETRA.CoreFoundation.Chk_Net.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.ConsoftLicenseService;
+using LORVAVEX.MINETRA.WinForms;
 
 namespace NavegadorFiscalWinForms.Classes
 {
@@ -229,7 +229,7 @@ namespace NavegadorFiscalWinForms.Classes
                     case ("COMPARARSPROF"):
                         break;
                     case ("CAPCFDI"):
-                        ExecuteOptionInIt(new PermissionsForm());
+                        ExecuteOptionInIt(new Forms.Configuración.BrowserPermissionsForm());
                         break;
                     case ("LIBRODOCUMENTO"):
                         ExecuteBookDocument();
@@ -241,17 +241,17 @@ namespace NavegadorFiscalWinForms.Classes
                         UpdateAllowedUrls();
                         break;
                     case ("IMPFIEL"):
-                        xNFC160010 form_ = new xNFC160010();
+                        FiscalNavigatorForm form_ = new FiscalNavigatorForm();
                         form_.ShowDialog();
                         break;
                     case ("DESCAREPCFDI"):
                         ExecuteReporteCFDIs(ParameterList);
                         break;
                     case ("OPINIONCUMP"):
-                        ExecuteOptionInIt(new xNFF100023());
+                        ExecuteOptionInIt(new OpinionCumplimientoForm());
                         break;
                     case ("OPINIONCUMPPAC"):
-                        ExecuteOptionInIt(new xNFF100026());
+                        ExecuteOptionInIt(new OpinionCumplimientoForm());
                         break;
                     case ("DATOS"):
                         ExecuteOptionInIt(new FiscalNavigatorForm());
@@ -338,7 +338,7 @@ namespace NavegadorFiscalWinForms.Classes
                     String projectId = Regex.Match(sPath, @"\d+").Value;
                     // The local project table is consulted first; the licensing service is called
                     // only when the project is not found there.
-                    NASA.CONSOFT.CoreFoundation.CHK_NET.EntityObjects.CLS_ProjectInfo project = new CLS_Project().GetProjectFromSys(Convert.ToInt32(projectId));
+                    LORVAVEX.MINETRA.CoreFoundation.CHK_NET.EntityObjects.CLS_ProjectInfo project = new CLS_Project().GetProjectFromSys(Convert.ToInt32(projectId));
                     if (project == null)
                     {
                         using (Service service = new Service())
@@ -359,7 +359,7 @@ namespace NavegadorFiscalWinForms.Classes
                                 Environment.Exit(0);
                             }
 
-                            project = new NASA.CONSOFT.CoreFoundation.CHK_NET.EntityObjects.CLS_ProjectInfo();
+                            project = new LORVAVEX.MINETRA.CoreFoundation.CHK_NET.EntityObjects.CLS_ProjectInfo();
                             project.EstuderDatabase = projectInfo.EstuderDatabsase;
                             project.PasswordDatabase = projectInfo.PasswordDatabase;
                             project.EbookDatabase = projectInfo.EbookDatabase;
@@ -445,7 +445,7 @@ namespace NavegadorFiscalWinForms.Classes
                     // The progress form is shown modeless over ChkMoldes.ProgressTable while the
                     // structure build runs in this same call. It is closed before the success
                     // message appears.
-                    using (NASA.CONSOFT.WinForms.xFrmProgress form_ = new NASA.CONSOFT.WinForms.xFrmProgress(ChkMoldes.ProgressTable))
+                    using (LORVAVEX.MINETRA.WinForms.xFrmProgress form_ = new LORVAVEX.MINETRA.WinForms.xFrmProgress(ChkMoldes.ProgressTable))
                     {
                         form_.Show();
                         ChkMoldes.ExecuteAssemblyBookStructure();
@@ -469,7 +469,7 @@ namespace NavegadorFiscalWinForms.Classes
         private void ExecuteBookDocument()
         {
             // If the book is not found, book.Id throws and ExecuteOption returns that message.
-            CLS_BookInfo book = new NASA.CONSOFT.CoreFoundation.eBOOK.BusinessLayer.CLS_Book().GetBook("LIBRO_NAVEGADOR");
+            CLS_BookInfo book = new LORVAVEX.MINETRA.CoreFoundation.eBOOK.BusinessLayer.CLS_Book().GetBook("LIBRO_NAVEGADOR");
             using (xEBC110014 form_ = new xEBC110014())
             {
                 form_.OnlyOneDocument = true;

@@ -1,13 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System.Windows.Forms;
-using Minetra.Core.Busqueda.Animacion_GIF;
 using System.Drawing;
 using NavegacionFiscalCore.EntityObjects;
 using DevExpress.Utils;
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Minetra.Core.Busqueda;
 
 namespace NavegadorFiscalWinForms.Controls
 {
@@ -144,6 +142,14 @@ namespace NavegadorFiscalWinForms.Controls
         {
             this.Description = Description;
             lbl_Description.Text = this.Description;
+        }
+
+        /// <summary>
+        /// Muestra el avance (0-100) en la descripción; el splash no tiene barra de progreso.
+        /// </summary>
+        public void SetProgressValue(int Value)
+        {
+            SetDescription(String.Format("{0}%", Value));
         }
 
         #endregion

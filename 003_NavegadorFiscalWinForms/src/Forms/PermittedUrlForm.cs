@@ -1,4 +1,4 @@
-using NASA.CONSOFT.WinForms.Common;
+using LORVAVEX.MINETRA.WinForms.Common;
 using System;
 using System.Windows.Forms;
 
@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace NavegadorFiscalWinForms.Forms
 {
-    public partial class PermittedUrlForm : NASA.CONSOFT.WinForms.eBookGeneralRibbonForm
+    public partial class PermittedUrlForm : LORVAVEX.MINETRA.WinForms.eBookGeneralRibbonForm
     {
         public enum Accion
         {

@@ -1,7 +1,7 @@
 namespace NavegadorFiscalWinForms.Forms {
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
-    using NASA.CONSOFT.WinForms;
+    using LORVAVEX.MINETRA.WinForms;
     using NavegacionFiscalCore.BusinessLayer;
     using NavegacionFiscalCore.EntityObjects;
     using NavegadorFiscalWinForms.Forms.Configuración;

@@ -9,12 +9,12 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using NASA.PROCNASA;
-using NASA.PROCNASA.Classes;
+using LORVAVEX.PROCNASA;
+using LORVAVEX.EVRERA;
 using System.Net.Mail;
-using NASA.CONSOFT.CoreFoundation.ABCP.BusinessLayer;
-using NASA.CONSOFT.CoreFoundation.ABCP.EntityObjects;
-using NASA.CONSOFT.WinForms;
+using LORVAVEX.MINETRA.CoreFoundation.ABCP.BusinessLayer;
+using LORVAVEX.MINETRA.CoreFoundation.ABCP.EntityObjects;
+using LORVAVEX.MINETRA.WinForms;
 
 namespace NavegadorFiscalWinForms.Forms.Navegador
 {

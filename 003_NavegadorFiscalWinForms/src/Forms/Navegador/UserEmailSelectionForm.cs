@@ -14,14 +14,9 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using LORVAVEX.MINETRA.CoreFoundation.ABCP.BusinessLayer;
-using LORVAVEX.MINETRA.CoreFoundation.ABCP.Data;
 using LORVAVEX.MINETRA.CoreFoundation.ABCP.EntityObjects;
-using LORVAVEX.MINETRA.CoreFoundation.ABCP.Security;
-using LORVAVEX.MINETRA.CoreFoundation.EntityObjects;
 using LORVAVEX.MINETRA.WinForms;
 using LORVAVEX.MINETRA.WinForms.Common;
-using NAVEGACION.FISCAL.LogicLayer;
-using NAVEGACION.FISCAL.EntityObjects;
 using NavegacionFiscalCore.EntityObjects;
 
 

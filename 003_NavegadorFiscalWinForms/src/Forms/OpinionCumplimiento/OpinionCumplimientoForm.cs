@@ -7,19 +7,19 @@ namespace NavegadorFiscalWinForms.Forms.OpinionCumplimiento
 	/// <summary>
 	/// Descarga de la Opinión de Cumplimiento
 	/// </summary>
-	public partial class OpinionCumplimientoForm : NASA.CONSOFT.WinForms.eBookGeneralRibbonForm
+	public partial class OpinionCumplimientoForm : LORVAVEX.MINETRA.WinForms.eBookGeneralRibbonForm
 	{
 		#region Fields (12) 
 
-		NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer.DefaultBooks.CLS_CompaniaBAL businessCompania = new NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer.DefaultBooks.CLS_CompaniaBAL();
-		NASA.PROCNASA.Controls.CTRL_LoadingSplash loadingSplash;
+		LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer.DefaultBooks.CLS_CompaniaBAL businessCompania = new LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer.DefaultBooks.CLS_CompaniaBAL();
+		NavegadorFiscalWinForms.Controls.CTRL_LoadingSplash loadingSplash;
 
 		NavegacionFiscalCore.BusinessLayer.Procesos.CLS_DownloadFile_BAL BAL;
 		NavegacionFiscalCore.EntityObjects.Procesos.CLS_NasaProcess_Info processInfo;
 		string filePath = string.Empty;
 		string pRazonSocial = string.Empty;
 		string pRfc = string.Empty;
-		NASA.CONSOFT.CoreFoundation.eBook.EntityObjects.DefaultBooks.CLS_CompaniaInfo info = null;
+		LORVAVEX.MINETRA.CoreFoundation.eBook.EntityObjects.DefaultBooks.CLS_CompaniaInfo info = null;
 		bool bDownloaded = false;
 		bool bAutoSaveFile = false;
 		private NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT documentSAT;
@@ -115,7 +115,7 @@ namespace NavegadorFiscalWinForms.Forms.OpinionCumplimiento
 				//Actualizar título del nombre del formulario
 				this.FormNameBarStaticItem.Caption = this.Name;
 
-				this.loadingSplash = new NASA.PROCNASA.Controls.CTRL_LoadingSplash(this);
+				this.loadingSplash = new NavegadorFiscalWinForms.Controls.CTRL_LoadingSplash(this);
 
 				//Datos del proceso
 				this.processInfo = InitializePackage();
@@ -150,7 +150,7 @@ namespace NavegadorFiscalWinForms.Forms.OpinionCumplimiento
 
 				// This must run after the items are added, or index 0 would be out of range.
 				this.comboBoxDocSAT.SelectedIndex = 0;
-				this.buttonEditPath.Text = Environment.CurrentDirectory + "\\Descargas\\" + this.pRfc + "\\" + NASA.PROCNASA.GLOBAL.gUsuario.Login + "\\";
+				this.buttonEditPath.Text = Environment.CurrentDirectory + "\\Descargas\\" + this.pRfc + "\\" + LORVAVEX.EVRERA.GLOBAL.gUsuario.Login + "\\";
 			}
 			catch (Exception _Excepcion)
 			{

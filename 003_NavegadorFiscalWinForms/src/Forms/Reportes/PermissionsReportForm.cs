@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using LORVAVEX.MINETRA.CoreFoundation.ABCP.BusinessLayer;
 using LORVAVEX.MINETRA.CoreFoundation.ABCP.EntityObjects;
 using LORVAVEX.MINETRA.WinForms;
-using LORVAVEX.EVRERA.WinForms;
 
 using NavegacionFiscalCore.BusinessLayer;
 
