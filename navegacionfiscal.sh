@@ -19,7 +19,7 @@ bash "$ROOT/setup-db.sh" "$SOCK"
 
 [ -f "$EXE" ] || dotnet build "$ROOT/NavegacionFiscal.sln" -nologo -v q
 if [ ! -f "$EXE" ]; then
-  echo "NavegacionFiscal.exe is not built yet (001 is still out of the build, see README)."
+  echo "NavegacionFiscal.exe did not build: run dotnet build NavegacionFiscal.sln to see why."
   exit 1
 fi
 export MONO_IOMAP=all

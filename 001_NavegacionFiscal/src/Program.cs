@@ -14,6 +14,7 @@ namespace NavegacionFiscal
         [STAThread]
         static void Main()
         {
+            AppDomain.CurrentDomain.FirstChanceException += CurrentDomain_FirstChanceException;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
@@ -78,6 +79,7 @@ namespace NavegacionFiscal
                                 for (int i = 4; i < cmdLineArgs.Length; i++)
                                     oSatelite.ParameterList.Add(cmdLineArgs[i]);
                             }
+                            CheckWorkingDirectory(oSatelite.ParameterList);
                             oSatelite.ExecuteOption();
                             Environment.Exit(0);
                         }
