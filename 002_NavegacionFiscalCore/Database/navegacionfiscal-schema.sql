@@ -240,3 +240,10 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   VALUES ('BitacoraNavegacion', 'Bitácora de navegación', 'BitacoraNavegacion_ENC', NULL);
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('Aud_FielTemporal', 'FIEL temporal', 'Aud_FielTemporal', NULL);
+
+-- Issue 11: the books FiscalNavigatorForm attaches the uploaded .cer/.key to (its UploadFiel,
+-- UploadPFX and UploadFielSAT), each row slot being the id of the FIEL record it saves.
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE) VALUES
+  ('SAT', 'Archivos de la FIEL (SAT)', 'FielTemporal_Navegador', NULL),
+  ('PEMEX', 'Archivos del certificado IMSS / PEMEX', 'FielTemporal_Navegador', NULL),
+  ('SAT_COLABORADORES', 'Archivos de la FIEL de colaboradores', 'Aud_FielTemporal', NULL);

@@ -45,6 +45,24 @@ namespace NavegacionFiscal.Tests
 
         private static CLS_Certificado_Navegador_Info Process(DateTime from, DateTime to, string keyPassword, string givenPassword)
         {
+            string folder = Path.Combine(Path.GetTempPath(), "fiel-" + Guid.NewGuid().ToString("N"));
+            WritePair(folder, from, to, keyPassword, out string cer, out string key);
+            try
+            {
+                return new CLS_FielTemporal_Navegador_DAL().ProcessCertificatePrivateFile(new CLS_Certificado_Navegador_Info
+                {
+                    CetificateFile = cer, KeyFile = key, Password = givenPassword, Tipo = "SAT"
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>Writes prueba.cer and prueba.key (encrypted with keyPassword) into a new folder.</summary>
+        internal static void WritePair(string folder, DateTime from, DateTime to, string keyPassword, out string cer, out string key)
+        {
             RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
             generator.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
             AsymmetricCipherKeyPair pair = generator.GenerateKeyPair();
@@ -59,23 +77,12 @@ namespace NavegacionFiscal.Tests
             cert.SetPublicKey(pair.Public);
             X509Certificate certificate = cert.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private));
 
-            string folder = Path.Combine(Path.GetTempPath(), "fiel-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            string cer = Path.Combine(folder, "prueba.cer"), key = Path.Combine(folder, "prueba.key");
+            cer = Path.Combine(folder, "prueba.cer");
+            key = Path.Combine(folder, "prueba.key");
             File.WriteAllBytes(cer, certificate.GetEncoded());
             File.WriteAllBytes(key, PrivateKeyFactory.EncryptKey(PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc,
                 keyPassword.ToCharArray(), new byte[8], 2048, pair.Private));
-            try
-            {
-                return new CLS_FielTemporal_Navegador_DAL().ProcessCertificatePrivateFile(new CLS_Certificado_Navegador_Info
-                {
-                    CetificateFile = cer, KeyFile = key, Password = givenPassword, Tipo = "SAT"
-                });
-            }
-            finally
-            {
-                Directory.Delete(folder, true);
-            }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
       {
          try
          {
-            if (credentialsGridView.RowCount > 0)
+            if (credentialsView.RowCount > 0) // Mended slip: tested the PROCURA view instead of the PEMEX one it deletes from.
             {
                CLS_CredencialesPEMEX_BAL CLCredencialesPEMEX = new CLS_CredencialesPEMEX_BAL();
                int position = credentialsView.FocusedRowHandle;
@@ -142,6 +142,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   this.loadingSplash.SetDescription(e.Response.MssgDet);
                   break;
 
+               case "Step - ": case "UploadError": case "LoadTransactionGridCompletedError": // Mended slip: the errors the submits, uploads and InitData() fire were not shown.
                case "MessageError":
                   this.bEnableEvents = true;
                   // A failure can arrive while the splash is already hidden, so it is hidden only
@@ -158,6 +159,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   firstGridView.RefreshData();
                   break;
 
+               case "LoadTransactionGridCompleted": // Mended slip: the table InitData() loads was bound to no grid.
                case "FillDataList_DGE":
                   secondGrid.DataSource = e.Response.TableValue;
                   secondGridView.RefreshData();
@@ -177,6 +179,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   base.SetProgramMessage(e.Response.MssgGral);
                   break;
 
+               case "UploadFielCompleted": // Mended slip: a finished upload refreshed no grid.
                case "RefreshDataSAT":
                   CleanSAT();
                   InitData("SAT");
