@@ -240,3 +240,18 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   VALUES ('BitacoraNavegacion', 'Bitácora de navegación', 'BitacoraNavegacion_ENC', NULL);
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('Aud_FielTemporal', 'FIEL temporal', 'Aud_FielTemporal', NULL);
+
+-- Book BitacoraOpinionCumplimiento (CLS_BitacoraOpinionCumplimiento_Info): one row per SAT
+-- document run (vendor CLS_SATDocument); SyncProcess holds the SyncProcessType value.
+CREATE TABLE IF NOT EXISTS BitacoraOpinionCumplimiento_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  InitialDate DATETIME NULL,
+  EndDate DATETIME NULL,
+  OkExecuted BIT NULL,
+  SyncProcess INT NULL,
+  Observation TEXT NULL
+);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('BitacoraOpinionCumplimiento', 'Bitácora de opinión de cumplimiento', 'BitacoraOpinionCumplimiento_ENC', NULL);

@@ -90,7 +90,7 @@ namespace NavegacionFiscal.Tests
         }
 
         /// <summary>A one-message SMTP sink: answers each command and returns what DATA carried.</summary>
-        private static string RecibirUnCorreo(TcpListener sink)
+        internal static string RecibirUnCorreo(TcpListener sink)
         {
             using (TcpClient cliente = sink.AcceptTcpClient())
             using (NetworkStream red = cliente.GetStream())
