@@ -247,3 +247,18 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   ('SAT', 'Archivos de la FIEL (SAT)', 'FielTemporal_Navegador', NULL),
   ('PEMEX', 'Archivos del certificado IMSS / PEMEX', 'FielTemporal_Navegador', NULL),
   ('SAT_COLABORADORES', 'Archivos de la FIEL de colaboradores', 'Aud_FielTemporal', NULL);
+
+-- Book BitacoraOpinionCumplimiento (CLS_BitacoraOpinionCumplimiento_Info): one row per SAT
+-- document run (vendor CLS_SATDocument); SyncProcess holds the SyncProcessType value.
+CREATE TABLE IF NOT EXISTS BitacoraOpinionCumplimiento_ENC (
+  NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CVE_ENC NUMERIC(18,0) NULL,
+  FHA_ALTA DATETIME NULL,
+  InitialDate DATETIME NULL,
+  EndDate DATETIME NULL,
+  OkExecuted BIT NULL,
+  SyncProcess INT NULL,
+  Observation TEXT NULL
+);
+INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
+  VALUES ('BitacoraOpinionCumplimiento', 'Bitácora de opinión de cumplimiento', 'BitacoraOpinionCumplimiento_ENC', NULL);
