@@ -13,6 +13,8 @@ CREATE USER IF NOT EXISTS 'navegador'@'127.0.0.1' IDENTIFIED BY 'navegador';
 CREATE USER IF NOT EXISTS 'navegador'@'localhost' IDENTIFIED BY 'navegador';
 GRANT ALL PRIVILEGES ON navegacionfiscal.* TO 'navegador'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON navegacionfiscal.* TO 'navegador'@'localhost';
+-- Empty database that tests/NavegacionFiscal.Tests/CLS_ExecuteTests.cs creates and drops.
+GRANT ALL PRIVILEGES ON navegacionfiscal_vacia.* TO 'navegador'@'127.0.0.1';
 SQL
 # Schema and sample data files, in order (added as the stand-ins and the core bring them).
 SCHEMA_FILES="stubs/Lorvavex/Database/lorvavex-schema.sql 002_NavegacionFiscalCore/Database/navegacionfiscal-schema.sql stubs/Lorvavex/Database/lorvavex-sample.sql"

@@ -21,7 +21,7 @@ namespace NavegacionFiscal
             // window can appear before either finishes; Environment.Exit on this task ends the
             // whole process, window included.
             Task task = new Task(() => LoadMainConfiguration());
-            task.Start();
+            task.RunSynchronously(); // Mended slip: Mono paints forms of two threads at once and crashes (libgdiplus/fontconfig), so settings, sign-in and the option run here before the window
             Application.Run(new NavegadorFiscalWinForms.Forms.Navegador.FiscalNavigatorForm());
         }
 
