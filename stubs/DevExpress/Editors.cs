@@ -271,23 +271,29 @@ namespace DevExpress.XtraEditors
     {
         public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
         {
-            Combo.SelectedIndexChanged += (s, e) => UserChanged(Combo.SelectedIndex < 0 ? null : Combo.SelectedValue);
+            Combo.SelectedIndexChanged += (s, e) => { if (!binding) UserChanged(Combo.SelectedIndex < 0 ? null : Combo.SelectedValue); };
         }
+        private bool binding;
         private ComboBox Combo => (ComboBox)Inner;
         public int ItemIndex { get => Combo.SelectedIndex; set { ApplyProperties(); Combo.SelectedIndex = value; } }
         protected override void ApplyProperties()
         {
             if (Combo.DataSource == Properties.DataSource && Combo.ValueMember == (Properties.ValueMember ?? "")) return;
-            Combo.DataSource = null;
-            Combo.DisplayMember = Properties.DisplayMember;
-            Combo.ValueMember = Properties.ValueMember;
-            Combo.DataSource = Properties.DataSource;
-            ShowValue();
+            binding = true;
+            try
+            {
+                Combo.DataSource = null;
+                Combo.DisplayMember = Properties.DisplayMember ?? "";
+                Combo.ValueMember = Properties.ValueMember ?? "";
+                Combo.DataSource = Properties.DataSource;
+                ShowValue();
+            }
+            finally { binding = false; }
         }
         protected override void ShowValue()
         {
             if (Combo.DataSource == null) return;
-            if (EditValue == null) Combo.SelectedIndex = -1; else Combo.SelectedValue = EditValue;
+            if (EditValue == null) Combo.SelectedIndex = -1; else if (Combo.ValueMember != "") Combo.SelectedValue = EditValue;
         }
     }
 

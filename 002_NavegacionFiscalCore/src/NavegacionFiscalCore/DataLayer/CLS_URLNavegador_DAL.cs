@@ -196,7 +196,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// URL de un portal (Seccion) que leen los navegadores; con usuario, solo las que tiene permitidas
         /// el usuario, alguno de sus grupos o su puesto. Sin portal, las de todos los portales.
         /// </summary>
-        /// <returns>Tabla con las columnas NUM_DOC, Nombre, URL, URLFinal, Seccion, ConsideraUsuario, Ruta, KeyValue, KeyValueSub, KeyType, Aplica y Activo</returns>
+        /// <returns>Tabla con las columnas NUM_DOC, Nombre, URL, URLFinal, Seccion (también como Id, que lee el reporte de permisos), ConsideraUsuario, Ruta, KeyValue, KeyValueSub, KeyType, Aplica y Activo</returns>
         public DataTable GetUrlnavegador(string portal, bool porUsuario, int usuario, List<int> grupos, int puesto)
         {
             try
@@ -206,7 +206,7 @@ namespace NavegacionFiscalCore.DataLayer
                     throw new Exception("No se encontró el book [URLNavegador]");
                 }
                 List<SqlParameter> parametros = new List<SqlParameter>();
-                string comando = "SELECT DISTINCT U.NUM_DOC, U.Nombre, U.URLPrincipal AS URL, U.URLFinal, U.Seccion, 0 AS ConsideraUsuario, U.URLPrincipal AS Ruta, U.URLPrincipal AS KeyValue, U.URLFinal AS KeyValueSub, 'URL' AS KeyType FROM " + headerTableName + " U";
+                string comando = "SELECT DISTINCT U.NUM_DOC, U.Nombre, U.URLPrincipal AS URL, U.URLFinal, U.Seccion, U.Seccion AS Id, 0 AS ConsideraUsuario, U.URLPrincipal AS Ruta, U.URLPrincipal AS KeyValue, U.URLFinal AS KeyValueSub, 'URL' AS KeyType FROM " + headerTableName + " U";
                 string filtro = " WHERE U.NUM_DOC > 0";
                 if (portal != null)
                 {
