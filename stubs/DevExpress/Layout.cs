@@ -70,6 +70,8 @@ namespace DevExpress.XtraLayout
     {
         internal Label Label;
         public TextAlignModeItem TextAlignMode { get; set; }
+        /// <summary>A label's text can change while the form is shown.</summary>
+        public new string Text { get => base.Text; set { base.Text = value; if (Label != null) Label.Text = value; } }
     }
 
     public class LayoutControlGroup : BaseLayoutItem
