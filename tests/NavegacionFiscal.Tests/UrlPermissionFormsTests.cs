@@ -150,6 +150,8 @@ namespace NavegacionFiscal.Tests
         [Fact]
         public void Permisos_del_usuario_se_guardan_y_se_leen()
         {
+            // The test deletes the user's permission record at the end, so it must not exist before.
+            Assert.Null(new CLS_PermisosNavegador_BAL().GetEntityObject("Administrador"));
             int credencial = new CLS_CredencialesInfonavit_BAL().Save(new CLS_CredencialesInfonavit_Info { NumeroDeRegistro = marca, CorreoElectronico = "i15@localhost", Password = "x" });
             BrowserPermissionsForm form = new BrowserPermissionsForm();
             try
