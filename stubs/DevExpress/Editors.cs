@@ -274,10 +274,10 @@ namespace DevExpress.XtraEditors
             Combo.SelectedIndexChanged += (s, e) => UserChanged(Combo.SelectedIndex < 0 ? null : Combo.SelectedValue);
         }
         private ComboBox Combo => (ComboBox)Inner;
-        public int ItemIndex { get => Combo.SelectedIndex; set { ApplyProperties(); Combo.SelectedIndex = value; } }
+        public int ItemIndex { get => Combo.SelectedIndex; set { ApplyProperties(); Combo.SelectedIndex = value < Combo.Items.Count ? value : -1; } }
         protected override void ApplyProperties()
         {
-            if (Combo.DataSource == Properties.DataSource && Combo.ValueMember == (Properties.ValueMember ?? "")) return;
+            if (Combo.DataSource == Properties.DataSource && Combo.ValueMember == (Properties.ValueMember ?? "") && Combo.DisplayMember == (Properties.DisplayMember ?? "")) return;
             Combo.DataSource = null;
             Combo.DisplayMember = Properties.DisplayMember;
             Combo.ValueMember = Properties.ValueMember;
@@ -286,7 +286,7 @@ namespace DevExpress.XtraEditors
         }
         protected override void ShowValue()
         {
-            if (Combo.DataSource == null) return;
+            if (Combo.DataSource == null || string.IsNullOrEmpty(Combo.ValueMember)) return;
             if (EditValue == null) Combo.SelectedIndex = -1; else Combo.SelectedValue = EditValue;
         }
     }

@@ -30,13 +30,14 @@ namespace LORVAVEX.MINETRA.CoreFoundation.ABCP.BusinessLayer
     public class CLS_User
     {
         /// <summary>
-        /// Users for the help lists: Usuario and User (login), ID_Usuario, Nombre, Clave (initials),
+        /// Users for the help lists: Usuario and User (login), ID_Usuario, NOMBRE (read as "Nombre";
+        /// DownloadTaskForm adds a "Nombre" of its own), Clave (initials),
         /// ID_Estatus and Correo.
         /// </summary>
         public DataTable GetSimpleHelpTable()
         {
             return SqlHelper.ExecuteDatatable(
-                "SELECT LOGIN AS Usuario, ID AS ID_Usuario, NOMBRE AS Nombre, INICIALES AS Clave, ID_ESTATUS AS ID_Estatus, LOGIN AS [User], CORREO AS Correo FROM LV_USUARIO ORDER BY NOMBRE",
+                "SELECT LOGIN AS Usuario, ID AS ID_Usuario, NOMBRE, INICIALES AS Clave, ID_ESTATUS AS ID_Estatus, LOGIN AS [User], CORREO AS Correo FROM LV_USUARIO ORDER BY NOMBRE",
                 GLOBAL.VendorConnectionString);
         }
 

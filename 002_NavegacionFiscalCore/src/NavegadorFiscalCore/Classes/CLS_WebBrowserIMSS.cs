@@ -876,7 +876,7 @@ namespace NavegadorFiscalCore.Classes
                     dtFinal = dtURLSPermitidas.Clone();
                     // The filter text is built as "ACTIVO = True" followed by Queryfilter, which
                     // is empty for DEFAULT users and NODEFAULT otherwise.
-                    found = dtURLSPermitidas.Select(string.Format("ACTIVO = {0} {1}", true, Queryfilter));
+                    found = dtURLSPermitidas.Select(string.Format("ACTIVO = {0}", true)); // Mended slip: "NODEFAULT" appended made the filter unparsable; those rows are already the user's
 
                     if (found.Length != 0)
                     {
