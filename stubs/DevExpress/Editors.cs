@@ -275,10 +275,10 @@ namespace DevExpress.XtraEditors
         }
         private bool binding;
         private ComboBox Combo => (ComboBox)Inner;
-        public int ItemIndex { get => Combo.SelectedIndex; set { ApplyProperties(); Combo.SelectedIndex = value; } }
+        public int ItemIndex { get => Combo.SelectedIndex; set { ApplyProperties(); Combo.SelectedIndex = value < Combo.Items.Count ? value : -1; } }
         protected override void ApplyProperties()
         {
-            if (Combo.DataSource == Properties.DataSource && Combo.ValueMember == (Properties.ValueMember ?? "")) return;
+            if (Combo.DataSource == Properties.DataSource && Combo.ValueMember == (Properties.ValueMember ?? "") && Combo.DisplayMember == (Properties.DisplayMember ?? "")) return;
             binding = true;
             try
             {
