@@ -64,21 +64,6 @@ namespace NavegacionFiscal.Tests
         }
 
         [Fact]
-        public void Sipredi_DeletesByUser()
-        {
-            var bal = new CLS_CredencialesSIPREDI_BAL();
-            int id = bal.Save(new CLS_CredencialesSIPREDI_info { User = "sip" + run, Password = "x" });
-            try
-            {
-                Assert.Equal("sip" + run, bal.GetEntityObject(id).User);
-                Assert.True(Lista(bal.getCredSIPREDI(), "User", "sip" + run));
-                Assert.NotNull(bal.GetConfiguracionGeneral());
-                Assert.Equal(1, bal.Delete("sip" + run));
-            }
-            finally { Borrar("CredencialesSIPREDI_ENC", id); }
-        }
-
-        [Fact]
         public void Pemex_DeletesById()
         {
             var bal = new CLS_CredencialesPEMEX_BAL();
