@@ -13,88 +13,21 @@ namespace NavegacionFiscalCore.DataLayer
     /// PROCURA, PEMEX, Función Pública). Cada business layer indica su book y sus campos; el
     /// registro se identifica por NUM_DOC y se elimina en forma lógica (NUM_DOC negativo).
     /// </summary>
-    internal class CLS_Credenciales_DAL
+    internal class CLS_Credenciales_DAL : CLS_Book_DAL
     {
-        #region Variables globales
-
-        /// <summary>
-        /// Connection a la base de datos
-        /// </summary>
-        public string ConnectionString { get; set; }
-
-        /// <summary>
-        /// Nombre del book de credenciales
-        /// </summary>
-        public string BookName { get; private set; }
-
-        /// <summary>
-        /// Nombre de la tabla de encabezado
-        /// </summary>
-        private readonly string headerTableName;
-
-        #endregion
-
         #region Constructores y Destructores
 
         /// <summary>
         /// Constructor de la clase
         /// </summary>
         /// <param name="bookName">Nombre del book de credenciales</param>
-        public CLS_Credenciales_DAL(string bookName)
+        public CLS_Credenciales_DAL(string bookName) : base(bookName)
         {
-            BookName = bookName;
-            // Si el Window Service ya cargó la configuración
-            if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
-            {
-                ConnectionString = LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
-                CLS_MAESTRA maestraDal = new CLS_MAESTRA { ConnectionString = this.ConnectionString };
-                this.headerTableName = maestraDal.GetHeaderTableName(BookName);
-            }
         }
 
         #endregion
 
         #region Métodos CRUD
-
-        /// <summary>
-        /// Insertar un registro en el book.
-        /// </summary>
-        /// <returns>Número de registro (NUM_DOC) que se ha insertado.</returns>
-        public int Insert(List<CLS_FieldValues> fieldValues)
-        {
-            try
-            {
-                if (string.IsNullOrEmpty(headerTableName))
-                {
-                    throw new Exception(string.Format("No se encontró el book [{0}]", BookName));
-                }
-                return Functions.InsertinBook(BookName, fieldValues, null, this.ConnectionString);
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Insert: " + ex.Message);
-            }
-        }
-
-        /// <summary>
-        /// Actualizar un registro del book.
-        /// </summary>
-        /// <returns>Registros afectados.</returns>
-        public int Update(List<CLS_FieldValues> fieldValues, int Id)
-        {
-            try
-            {
-                if (string.IsNullOrEmpty(headerTableName))
-                {
-                    throw new Exception(string.Format("No se encontró el book [{0}]", BookName));
-                }
-                return Functions.UpdateinBook(BookName, fieldValues, null, Id, this.ConnectionString);
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Update: " + ex.Message);
-            }
-        }
 
         /// <summary>
         /// Eliminar (en forma lógica) los registros activos cuyos campos tienen los valores dados.
@@ -107,7 +40,7 @@ namespace NavegacionFiscalCore.DataLayer
             {
                 if (string.IsNullOrEmpty(headerTableName))
                 {
-                    throw new Exception(string.Format("No se encontró el book [{0}]", BookName));
+                    throw new Exception(string.Format("No se encontró el book [{0}]", bookName));
                 }
                 List<SqlParameter> parametros = new List<SqlParameter>();
                 string comando = string.Format("UPDATE {0} SET NUM_DOC = (NUM_DOC * -1) WHERE NUM_DOC > 0", headerTableName);
@@ -139,7 +72,7 @@ namespace NavegacionFiscalCore.DataLayer
             {
                 if (string.IsNullOrEmpty(headerTableName))
                 {
-                    throw new Exception(string.Format("No se encontró el book [{0}]", BookName));
+                    throw new Exception(string.Format("No se encontró el book [{0}]", bookName));
                 }
                 string comando = string.Format("SELECT {0} FROM {1} WHERE NUM_DOC > 0 ORDER BY NUM_DOC;", columnas, headerTableName);
                 return SqlHelper.ExecuteDatatable(comando, this.ConnectionString);
@@ -161,7 +94,7 @@ namespace NavegacionFiscalCore.DataLayer
             {
                 if (string.IsNullOrEmpty(headerTableName))
                 {
-                    throw new Exception(string.Format("No se encontró el book [{0}]", BookName));
+                    throw new Exception(string.Format("No se encontró el book [{0}]", bookName));
                 }
                 string comando = string.Format("SELECT * FROM {0} WHERE NUM_DOC > 0 AND (@Id = 0 OR NUM_DOC = @Id) ORDER BY NUM_DOC LIMIT 1;", headerTableName);
                 DataTable dt = SqlHelper.ExecuteDatatable(comando, this.ConnectionString, new SqlParameter("@Id", Id));

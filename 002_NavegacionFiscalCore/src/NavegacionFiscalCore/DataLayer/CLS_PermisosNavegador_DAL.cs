@@ -12,24 +12,14 @@ namespace NavegacionFiscalCore.DataLayer
     /// <summary>
     /// Capa de acceso a datos del book PermisosNavegador (acceso al navegador de un usuario, grupo o puesto)
     /// </summary>
-    internal class CLS_PermisosNavegador_DAL
+    internal class CLS_PermisosNavegador_DAL : CLS_Book_DAL
     {
         #region Variables globales
-
-        /// <summary>
-        /// Conexión a la base de datos
-        /// </summary>
-        public string ConnectionString { get; set; }
 
         /// <summary>
         /// Nombre del book PermisosNavegador
         /// </summary>
         public const string BookName = "PermisosNavegador";
-
-        /// <summary>
-        /// Nombre de la tabla de encabezado
-        /// </summary>
-        private readonly string headerTableName;
 
         #endregion
 
@@ -38,13 +28,8 @@ namespace NavegacionFiscalCore.DataLayer
         /// <summary>
         /// Constructor de la clase
         /// </summary>
-        public CLS_PermisosNavegador_DAL()
+        public CLS_PermisosNavegador_DAL() : base(BookName)
         {
-            if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
-            {
-                ConnectionString = LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
-                this.headerTableName = new CLS_MAESTRA { ConnectionString = this.ConnectionString }.GetHeaderTableName(BookName);
-            }
         }
 
         #endregion
@@ -70,18 +55,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// </summary>
         public int Insert(CLS_PermisosNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.InsertinBook(BookName, GetFieldValues(info), null, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Insert: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Insert(GetFieldValues(info)) : 0;
         }
 
         /// <summary>
@@ -89,18 +63,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// </summary>
         public int Update(CLS_PermisosNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.UpdateinBook(BookName, GetFieldValues(info), null, info.Id, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Update: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Update(GetFieldValues(info), info.Id) : 0;
         }
 
         #endregion

@@ -12,24 +12,14 @@ namespace NavegacionFiscalCore.DataLayer
     /// <summary>
     /// Capa de acceso a datos del book ThirdPartyLicenses (licencias de componentes de terceros guardadas localmente)
     /// </summary>
-    internal class CLS_ThirdPartyLicensesDAL
+    internal class CLS_ThirdPartyLicensesDAL : CLS_Book_DAL
     {
         #region Variables globales
-
-        /// <summary>
-        /// Conexión a la base de datos
-        /// </summary>
-        public string ConnectionString { get; set; }
 
         /// <summary>
         /// Nombre del book ThirdPartyLicenses
         /// </summary>
         public const string BookName = "ThirdPartyLicenses";
-
-        /// <summary>
-        /// Nombre de la tabla de encabezado
-        /// </summary>
-        private readonly string headerTableName;
 
         #endregion
 
@@ -38,13 +28,8 @@ namespace NavegacionFiscalCore.DataLayer
         /// <summary>
         /// Constructor de la clase
         /// </summary>
-        public CLS_ThirdPartyLicensesDAL()
+        public CLS_ThirdPartyLicensesDAL() : base(BookName)
         {
-            if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
-            {
-                ConnectionString = LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
-                this.headerTableName = new CLS_MAESTRA { ConnectionString = this.ConnectionString }.GetHeaderTableName(BookName);
-            }
         }
 
         #endregion
@@ -56,30 +41,23 @@ namespace NavegacionFiscalCore.DataLayer
         /// </summary>
         public int Insert(CLS_ThirdPartyLicensesInfo info)
         {
-            try
+            if (info == null)
             {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    const string formato = "yyyy-MM-dd HH:mm:ss";
-                    List<CLS_FieldValues> fieldValues = new List<CLS_FieldValues>();
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_INICIOVIGENCIA, info.FHA_INICIOVIGENCIA.ToString(formato)));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_FINVIGENCIA, info.FHA_FINVIGENCIA.ToString(formato)));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_PEDIDO, info.FHA_PEDIDO.ToString(formato)));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.NUM_ORDEN, info.NUM_ORDEN));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.ARTICULO, info.ARTICULO));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames._USUARIO, info._USUARIO));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames._CONTRASENIA, info._CONTRASENIA));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.LICENCIA, info.LICENCIA));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.VERSION, info.VERSION));
-                    fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_VERIFICACION, info.FHA_VERIFICACION.ToString(formato)));
-                    return Functions.InsertinBook(BookName, fieldValues, null, this.ConnectionString);
-                }
+                return 0;
             }
-            catch (Exception ex)
-            {
-                throw new Exception("Insert: " + ex.Message);
-            }
-            return 0;
+            const string formato = "yyyy-MM-dd HH:mm:ss";
+            List<CLS_FieldValues> fieldValues = new List<CLS_FieldValues>();
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_INICIOVIGENCIA, info.FHA_INICIOVIGENCIA.ToString(formato)));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_FINVIGENCIA, info.FHA_FINVIGENCIA.ToString(formato)));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_PEDIDO, info.FHA_PEDIDO.ToString(formato)));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.NUM_ORDEN, info.NUM_ORDEN));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.ARTICULO, info.ARTICULO));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames._USUARIO, info._USUARIO));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames._CONTRASENIA, info._CONTRASENIA));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.LICENCIA, info.LICENCIA));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.VERSION, info.VERSION));
+            fieldValues.Add(new CLS_FieldValues(CLS_ThirdPartyLicensesInfo.FieldNames.FHA_VERIFICACION, info.FHA_VERIFICACION.ToString(formato)));
+            return Insert(fieldValues);
         }
 
         /// <summary>

@@ -12,14 +12,9 @@ namespace NavegacionFiscalCore.DataLayer
     /// <summary>
     /// Capa de acceso a datos del book URLNavegador (catálogo de URL de los portales)
     /// </summary>
-    internal class CLS_URLNavegador_DAL
+    internal class CLS_URLNavegador_DAL : CLS_Book_DAL
     {
         #region Variables globales
-
-        /// <summary>
-        /// Conexión a la base de datos
-        /// </summary>
-        public string ConnectionString { get; set; }
 
         /// <summary>
         /// Nombre del book URLNavegador
@@ -27,9 +22,8 @@ namespace NavegacionFiscalCore.DataLayer
         public const string BookName = "URLNavegador";
 
         /// <summary>
-        /// Nombres de las tablas de encabezado del catálogo, de sus relaciones y de sus permisos
+        /// Nombres de las tablas de encabezado de las relaciones y de los permisos del catálogo
         /// </summary>
-        private readonly string headerTableName;
         private readonly string relacionTableName;
         private readonly string permisosTableName;
 
@@ -40,14 +34,12 @@ namespace NavegacionFiscalCore.DataLayer
         /// <summary>
         /// Constructor de la clase
         /// </summary>
-        public CLS_URLNavegador_DAL()
+        public CLS_URLNavegador_DAL() : base(BookName)
         {
             // Si ya se cargó la configuración
-            if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
+            if (!string.IsNullOrEmpty(ConnectionString))
             {
-                ConnectionString = LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
                 CLS_MAESTRA maestraDal = new CLS_MAESTRA { ConnectionString = this.ConnectionString };
-                this.headerTableName = maestraDal.GetHeaderTableName(BookName);
                 this.relacionTableName = maestraDal.GetHeaderTableName(CLS_URLRelacionNavegador_DAL.BookName);
                 this.permisosTableName = maestraDal.GetHeaderTableName(CLS_URLPermisosNavegador_DAL.BookName);
             }
@@ -80,18 +72,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// <returns>Número de registro que se ha insertado.</returns>
         public int Insert(CLS_URLNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.InsertinBook(BookName, GetFieldValues(info), null, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Insert: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Insert(GetFieldValues(info)) : 0;
         }
 
         /// <summary>
@@ -100,18 +81,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// <returns>Registros afectados.</returns>
         public int Update(CLS_URLNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.UpdateinBook(BookName, GetFieldValues(info), null, info.Id, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Update: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Update(GetFieldValues(info), info.Id) : 0;
         }
 
         /// <summary>

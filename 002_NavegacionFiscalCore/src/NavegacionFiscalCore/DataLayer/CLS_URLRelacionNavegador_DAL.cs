@@ -12,24 +12,14 @@ namespace NavegacionFiscalCore.DataLayer
     /// <summary>
     /// Capa de acceso a datos del book URLRelacionNavegador (URL hija de otra URL del catálogo)
     /// </summary>
-    internal class CLS_URLRelacionNavegador_DAL
+    internal class CLS_URLRelacionNavegador_DAL : CLS_Book_DAL
     {
         #region Variables globales
-
-        /// <summary>
-        /// Conexión a la base de datos
-        /// </summary>
-        public string ConnectionString { get; set; }
 
         /// <summary>
         /// Nombre del book URLRelacionNavegador
         /// </summary>
         public const string BookName = "URLRelacionNavegador";
-
-        /// <summary>
-        /// Nombre de la tabla de encabezado
-        /// </summary>
-        private readonly string headerTableName;
 
         #endregion
 
@@ -38,13 +28,8 @@ namespace NavegacionFiscalCore.DataLayer
         /// <summary>
         /// Constructor de la clase
         /// </summary>
-        public CLS_URLRelacionNavegador_DAL()
+        public CLS_URLRelacionNavegador_DAL() : base(BookName)
         {
-            if (!string.IsNullOrEmpty(LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString))
-            {
-                ConnectionString = LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
-                this.headerTableName = new CLS_MAESTRA { ConnectionString = this.ConnectionString }.GetHeaderTableName(BookName);
-            }
         }
 
         #endregion
@@ -67,18 +52,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// </summary>
         public int Insert(CLS_URLRelacionNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.InsertinBook(BookName, GetFieldValues(info), null, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Insert: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Insert(GetFieldValues(info)) : 0;
         }
 
         /// <summary>
@@ -86,18 +60,7 @@ namespace NavegacionFiscalCore.DataLayer
         /// </summary>
         public int Update(CLS_URLRelacionNavegador_Info info)
         {
-            try
-            {
-                if (info != null && !string.IsNullOrEmpty(headerTableName))
-                {
-                    return Functions.UpdateinBook(BookName, GetFieldValues(info), null, info.Id, this.ConnectionString);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Update: " + ex.Message);
-            }
-            return 0;
+            return (info != null) ? Update(GetFieldValues(info), info.Id) : 0;
         }
 
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Timers;
 using EO.WebBrowser;
-using LORVAVEX.EVRERA;
 using LORVAVEX.EVRERA.BusinessLayer;
 using NavegacionFiscalCore.BackgroundTask;
 using NavegacionFiscalCore.BusinessLayer;
@@ -14,7 +12,7 @@ namespace NavegadorFiscalCore.Classes
     /// <summary>
     /// Portal de la Función Pública: URL del catálogo (sección FUNCIONPUBLICA) y credencial por RFC (CLS_CredencialesFuncionPublica_BAL).
     /// </summary>
-    public class CLS_WebBrowserFUNCIONPUBLICA : CLS_WebBrowserBase
+    public class CLS_WebBrowserFUNCIONPUBLICA : CLS_WebBrowserPortal
     {
         /// <summary>
         /// Credenciales (NUM_DOC, RFC, Homoclave) para la ayuda de BrowserForm2.
@@ -29,10 +27,8 @@ namespace NavegadorFiscalCore.Classes
         /// </summary>
         public bool Showhelp;
 
-        public CLS_WebBrowserFUNCIONPUBLICA(WebView EOWebViewBase, CLS_BackgroundCallBack callBack) : base(EOWebViewBase)
+        public CLS_WebBrowserFUNCIONPUBLICA(WebView EOWebViewBase, CLS_BackgroundCallBack callBack) : base(EOWebViewBase, callBack, CLS_Enums_Info.TypeBrowser.FUNCIONPUBLICA)
         {
-            PortalCallBack = callBack;
-            Portal = CLS_Enums_Info.TypeBrowser.FUNCIONPUBLICA.ToString();
             dtCredFuncionPublica = new CLS_CredencialesFuncionPublica_BAL().GetCredFuncionPublica();
             Showhelp = dtCredFuncionPublica.Rows.Count != 1;
             if (!Showhelp)
@@ -53,22 +49,5 @@ namespace NavegadorFiscalCore.Classes
         }
 
         public override bool ValidConfiguration() => dtCredFuncionPublica.Rows.Count > 0;
-
-        #region Flujo común (CLS_WebBrowserBase)
-        public override void Ingresar(int id) => PortalIngresar(id);
-        public override DataTable LoadDataURL() => PortalLoadDataURL();
-        protected override void WebView_BeforeNavigate(object sender, BeforeNavigateEventArgs e) => PortalBeforeNavigate(e);
-        protected override void WebView_LoadCompleted(object sender, LoadCompletedEventArgs e) => PortalLoadCompleted();
-        protected override void BaseWebView_UrlChanged(object sender, EventArgs e) { }
-        public override void LoadUrl(string URL) => HideWebBrowser.LoadUrl(URL);
-        public override void Close() => IsSesionIniciada = IsLogin = false;
-        public override void sleep_Start() { }
-        /// <summary>
-        /// Los campos de la página de acceso no se conocen aquí: el usuario inicia sesión en ella.
-        /// </summary>
-        public override bool Login() => false;
-        protected override void TimerLogin_Elapsed(object sender, ElapsedEventArgs e) { }
-        protected override void TimerStep_Elapsed(object sender, ElapsedEventArgs e) { }
-        #endregion
     }
 }

@@ -1,12 +1,8 @@
 using System;
-using System.Data;
-using System.Timers;
 using EO.WebBrowser;
 using LORVAVEX.EVRERA;
-using LORVAVEX.EVRERA.BusinessLayer;
 using NavegacionFiscalCore.BackgroundTask;
 using NavegacionFiscalCore.BusinessLayer;
-using NavegacionFiscalCore.DataLayer;
 using NavegacionFiscalCore.EntityObjects;
 
 namespace NavegadorFiscalCore.Classes
@@ -14,12 +10,10 @@ namespace NavegadorFiscalCore.Classes
     /// <summary>
     /// Portal del SAT: URL del catálogo (sección SAT) y e.firma guardada para el SAT.
     /// </summary>
-    public class CLS_WebBrowserSAT : CLS_WebBrowserBase
+    public class CLS_WebBrowserSAT : CLS_WebBrowserPortal
     {
-        public CLS_WebBrowserSAT(WebView EOWebViewBase, CLS_BackgroundCallBack callBack) : base(EOWebViewBase)
+        public CLS_WebBrowserSAT(WebView EOWebViewBase, CLS_BackgroundCallBack callBack) : base(EOWebViewBase, callBack, CLS_Enums_Info.TypeBrowser.SAT)
         {
-            PortalCallBack = callBack;
-            Portal = CLS_Enums_Info.TypeBrowser.SAT.ToString();
         }
 
         /// <summary>
@@ -35,22 +29,5 @@ namespace NavegadorFiscalCore.Classes
         }
 
         public override bool ValidConfiguration() => new CLS_FielTemporal_Navegador_BAL().GetData(CLS_Enums_Info.TypeBrowser.SAT.ToString()).Rows.Count > 0;
-
-        #region Flujo común (CLS_WebBrowserBase)
-        public override void Ingresar(int id) => PortalIngresar(id);
-        public override DataTable LoadDataURL() => PortalLoadDataURL();
-        protected override void WebView_BeforeNavigate(object sender, BeforeNavigateEventArgs e) => PortalBeforeNavigate(e);
-        protected override void WebView_LoadCompleted(object sender, LoadCompletedEventArgs e) => PortalLoadCompleted();
-        protected override void BaseWebView_UrlChanged(object sender, EventArgs e) { }
-        public override void LoadUrl(string URL) => HideWebBrowser.LoadUrl(URL);
-        public override void Close() => IsSesionIniciada = IsLogin = false;
-        public override void sleep_Start() { }
-        /// <summary>
-        /// Los campos de la página de acceso no se conocen aquí: el usuario inicia sesión en ella.
-        /// </summary>
-        public override bool Login() => false;
-        protected override void TimerLogin_Elapsed(object sender, ElapsedEventArgs e) { }
-        protected override void TimerStep_Elapsed(object sender, ElapsedEventArgs e) { }
-        #endregion
     }
 }
