@@ -76,7 +76,6 @@ namespace NavegacionFiscalCore.EntityObjects
         {
             Constancia_de_Situacion_Fiscal,
             Opinion_de_Cumplimiento_de_obligaciones_Fiscales,
-            ConstanciaSituacionFiscal,
             Received,
             SAT_OpinionCumplimiento,
             SAT_POS,
