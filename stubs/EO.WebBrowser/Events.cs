@@ -10,7 +10,7 @@ namespace EO.WebBrowser
 
     public enum KeyCode { Tab = 9 }
     public enum DownloadAction { Save }
-    public enum DownloadState { Complete }
+    public enum DownloadState { Complete, Failed }
     public enum PrintResult { Default }
 
     public class BeforeNavigateEventArgs : EventArgs
@@ -77,8 +77,9 @@ namespace EO.Base
     {
         public string MimeType { get; internal set; }
         public EO.WebBrowser.DownloadState State { get; internal set; }
+        internal bool Canceled { get; private set; }
 
-        public void Cancel() { }
+        public void Cancel() => Canceled = true;
     }
 
     public class PrintSettings

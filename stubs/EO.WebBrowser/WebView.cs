@@ -1,15 +1,18 @@
 // Stand-in for EO.WebBrowser (an embedded Chromium engine, not served by any registry here): a plain
 // view that keeps the URL and its history and raises the navigation events. No network, no
-// JavaScript: scripts answer null, the page is empty. Written from the project's callers only.
+// JavaScript: scripts answer null, the page is empty. A local file that is not a page is
+// downloaded (copied). Written from the project's callers only.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using EO.Base;
 using EO.WebEngine;
 
 namespace EO.WebBrowser
 {
-#pragma warning disable CS0067 // download, print and new-window events: nothing here downloads, prints or opens windows
+#pragma warning disable CS0067 // print and new-window events: nothing here prints or opens windows
     public class WebView : IDisposable
     {
         private readonly List<string> _history = new List<string>();
@@ -98,7 +101,7 @@ namespace EO.WebBrowser
             else if (step > 0) { if (_index < 0) return; url = _history[_index]; }
             var before = new BeforeNavigateEventArgs { OldUrl = Url, NewUrl = url ?? string.Empty, FrameName = string.Empty };
             BeforeNavigate?.Invoke(this, before);
-            if (before.Cancel) return;
+            if (before.Cancel || Download(before.NewUrl)) return;
 
             if (step == 0)
             {
@@ -113,6 +116,35 @@ namespace EO.WebBrowser
             Title = Url;
             if (changed) UrlChanged?.Invoke(this, EventArgs.Empty);
             LoadCompleted?.Invoke(this, new LoadCompletedEventArgs { Url = Url, HttpStatusCode = 200 });
+        }
+
+        // A file:// URL of a local file that is not a page is a download, as in an engine: the page
+        // stays; ShouldForceDownload gets the file's type, BeforeDownload its path, and unless the
+        // item is cancelled the file is copied to the FilePath set there and DownloadCompleted
+        // tells whether the copy worked.
+        private bool Download(string url)
+        {
+            Uri uri;
+            if (!Uri.TryCreate(url, UriKind.Absolute, out uri) || !uri.IsFile || !File.Exists(uri.LocalPath)) return false;
+            string extension = Path.GetExtension(uri.LocalPath).ToLowerInvariant();
+            if (extension == ".htm" || extension == ".html") return false;
+
+            var item = new DownloadItem { MimeType = extension == ".pdf" ? "application/pdf" : extension == ".xml" ? "text/xml" : "application/octet-stream" };
+            ShouldForceDownload?.Invoke(this, new ShouldForceDownloadEventArgs { MimeType = item.MimeType });
+            var before = new BeforeDownloadEventArgs { Item = item, FilePath = uri.LocalPath };
+            BeforeDownload?.Invoke(this, before);
+            if (item.Canceled) return true;
+            try
+            {
+                File.Copy(uri.LocalPath, before.FilePath, true);
+                item.State = DownloadState.Complete;
+            }
+            catch (Exception)
+            {
+                item.State = DownloadState.Failed;
+            }
+            DownloadCompleted?.Invoke(this, new DownloadEventArgs { Item = item });
+            return true;
         }
     }
 #pragma warning restore CS0067

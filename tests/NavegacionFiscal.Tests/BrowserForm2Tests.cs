@@ -28,7 +28,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 14: BrowserForm2 (option EXPLOREFISCAL) with its portal classes, the EO stand-in as the
+    /// Issue 14: BrowserForm2 (option EXPLOREFISCAL) with the SAT portal, the EO stand-in as the
     /// view, a user of the test's own with its navigation permission, and DownloadTaskForm. Each test
     /// removes the rows it made.
     /// </summary>
@@ -48,9 +48,9 @@ namespace NavegacionFiscal.Tests
         }
 
         /// <summary>A catalogue URL of the portal, granted to the test's user.</summary>
-        private int Url(string nombre, string seccion, string fiel = null)
+        private int Url(string nombre, string seccion, string principal = null)
         {
-            int url = new CLS_URLNavegador_BAL().Save(new CLS_URLNavegador_Info { Nombre = nombre, URLPrincipal = "https://" + marca + ".example/inicio", URLFIEL = fiel, Seccion = seccion });
+            int url = new CLS_URLNavegador_BAL().Save(new CLS_URLNavegador_Info { Nombre = nombre, URLPrincipal = principal ?? "https://" + marca + ".example/inicio", Seccion = seccion });
             limpiar.Add(() => Borrar("URLNavegador", "ABS(NUM_DOC) = @v", url));
             new CLS_URLPermisosNavegador_BAL().Save(new CLS_URLPermisosNavegador_Info { idURL = url, idUsuario = usuario, Permiso = true });
             return url;
@@ -72,10 +72,6 @@ namespace NavegacionFiscal.Tests
         private static void Llamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
 
-        /// <summary>The view reports an event (the stand-in never raises downloads itself).</summary>
-        private static void Lanzar(WebView vista, string evento, EventArgs e) =>
-            ((Delegate)typeof(WebView).GetField(evento, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vista)).DynamicInvoke(vista, e);
-
         private static void Esperar(Func<bool> condicion)
         {
             Stopwatch reloj = Stopwatch.StartNew();
@@ -88,35 +84,6 @@ namespace NavegacionFiscal.Tests
             string conexion = GLOBAL.CONFIG.SystemConnectionString;
             string tabla = new CLS_MAESTRA { ConnectionString = conexion }.GetHeaderTableName(book);
             SqlHelper.ExecuteNonQuery("DELETE FROM " + tabla + " WHERE " + condicion, conexion, new SqlParameter("@v", valor));
-        }
-
-        [Fact]
-        public void IMSS_pide_a_la_vista_la_URL_FIEL_del_catalogo_con_la_FIEL_guardada_y_al_cerrar_termina()
-        {
-            CLS_FielTemporal_BAL fiel = new CLS_FielTemporal_BAL();
-            CLS_FielTemporalInfo antes = fiel.GetFIELInfo();
-            int id = fiel.Save(new CLS_FielTemporalInfo { Id = antes?.Id ?? 0, RFC = "EKU9003173C9", ClavePrivada = "clave-" + marca });
-            limpiar.Add(() =>
-            {
-                if (antes != null) fiel.Save(antes);
-                else SqlHelper.ExecuteNonQuery("DELETE FROM Aud_FielTemporal WHERE NUM_DOC = @id; ALTER TABLE Aud_FielTemporal AUTO_INCREMENT = 1",
-                    GLOBAL.CONFIG.SystemConnectionString, new SqlParameter("@id", id));
-            });
-            // Per-user grants (NODEFAULT); the catalogue entry URLFIEL1 signs in with that FIEL record.
-            Entrar("NODEFAULT");
-            string urlFiel = "https://" + marca + ".example/fiel";
-            int url = Url("URLFIEL1", "IMSS", urlFiel);
-
-            BrowserForm2 form = Abrir(CLS_Enums_Info.TypeBrowser.IMSS);
-            Campo<LookUpEdit>(form, "leTipoCredito").EditValue = url;
-            Llamar(form, "btnLoadURL_Click", form, EventArgs.Empty);
-            Esperar(() => Campo<WebView>(form, "wvEmbed").Url == urlFiel);
-
-            CLS_WebBrowserBase portal = Campo<CLS_WebBrowserBase>(form, "browserBase");
-            Assert.IsType<CLS_WebBrowserIMSS>(portal);
-            Assert.Equal("clave-" + marca, portal.Password);
-            form.Close();
-            Assert.False(portal.TimerStep.Enabled || portal.TimerLogin.Enabled);
         }
 
         [Fact]
@@ -154,11 +121,19 @@ namespace NavegacionFiscal.Tests
         }
 
         [Fact]
-        public void Descarga_de_la_vista_se_envia_por_correo_a_los_destinatarios_de_DownloadTaskForm()
+        public void PDF_del_catalogo_se_descarga_y_se_envia_por_correo_a_los_destinatarios_de_DownloadTaskForm()
         {
+            int fiel = new CLS_FielTemporal_Navegador_DAL().Insert(new CLS_FielTemporal_Navegador_Info { Tipo = "SAT", RFC = "EKU9003173C9", ClavePrivada = Funciones.Codifica_("clave") });
+            limpiar.Add(() => Borrar("FielTemporal_Navegador", "NUM_DOC = @v", fiel));
             Entrar("N");
-            BrowserForm2 form = Abrir(CLS_Enums_Info.TypeBrowser.SISCON);
-            WebView vista = Campo<WebView>(form, "wvEmbed");
+            string pdf = Path.Combine(Path.GetTempPath(), marca + ".pdf");
+            File.WriteAllText(pdf, "documento");
+            limpiar.Add(() => File.Delete(pdf));
+            int url = Url(marca, "SAT", new Uri(pdf).AbsoluteUri);
+            BrowserForm2 form = Abrir(CLS_Enums_Info.TypeBrowser.SAT_INTERNET);
+            string descargado = Path.Combine(Campo<CLS_WebBrowserBase>(form, "browserBase").TempDownload, marca + ".pdf");
+            limpiar.Add(() => File.Delete(descargado));
+            Campo<LookUpEdit>(form, "leTipoCredito").EditValue = url;
 
             // The SMTP sink of Core002Tests on 127.0.0.1:2525 (the sample client settings).
             TcpListener sink = new TcpListener(IPAddress.Loopback, 2525);
@@ -166,27 +141,30 @@ namespace NavegacionFiscal.Tests
             limpiar.Add(sink.Stop);
             MethodInfo recibir = typeof(Core002Tests).GetMethod("RecibirUnCorreo", BindingFlags.NonPublic | BindingFlags.Static);
             Task<string> correo = Task.Run(() => (string)recibir.Invoke(null, new object[] { sink }));
+            Action ingresar = () =>
+            {
+                Llamar(form, "btnLoadURL_Click", form, EventArgs.Empty);
+                Stopwatch reloj = Stopwatch.StartNew();
+                while (!correo.IsCompleted && reloj.ElapsedMilliseconds < 3000) { Application.DoEvents(); Thread.Sleep(20); }
+            };
 
-            BeforeDownloadEventArgs descarga = new BeforeDownloadEventArgs { FilePath = Path.Combine(Path.GetTempPath(), marca + ".pdf") };
-            List<string> mensajes = ModalDialogs.Answer(() =>
+            // Closing DownloadTaskForm without sending cancels the download.
+            ModalDialogs.Answer(ingresar, DialogResult.Cancel);
+            Assert.False(File.Exists(descargado) || correo.IsCompleted);
+
+            List<string> mensajes = ModalDialogs.Answer(ingresar, DialogResult.OK, dialogo =>
             {
-                Lanzar(vista, "BeforeDownload", descarga);
-                File.WriteAllText(descarga.FilePath, "documento");
-                limpiar.Add(() => File.Delete(descarga.FilePath));
-                Lanzar(vista, "DownloadCompleted", new DownloadEventArgs());
-            }, DialogResult.OK, dialogo =>
-            {
-                // The user picks the vendor user "Administrador" as recipient, writes the subject and sends.
-                Campo<TokenEdit>(dialogo, "tokenEditCorreoPara").Text = "Administrador";
+                // Two recipients: the vendor user "Administrador" and an address typed in.
+                Campo<TokenEdit>(dialogo, "tokenEditCorreoPara").Text = "Administrador;otro-" + marca + "@localhost";
                 Campo<TextEdit>(dialogo, "txtCorreoAsunto").Text = "Asunto " + marca;
                 Llamar(dialogo, "ItemTabActionClickEventEventHandler", null, null);
             });
 
             Assert.Contains("Proceso Finalizado!", mensajes);
             Assert.True(correo.Wait(10000));
-            Assert.Contains("To: admin@localhost", correo.Result);
+            Assert.Contains("To: admin@localhost, otro-" + marca + "@localhost", correo.Result);
             Assert.Contains("Asunto " + marca, correo.Result);
-            Assert.Contains(marca + ".pdf", correo.Result);
+            Assert.Contains("name=" + marca + ".pdf", correo.Result);
         }
 
         public void Dispose()

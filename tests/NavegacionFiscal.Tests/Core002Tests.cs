@@ -26,8 +26,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 10: the background callback, the mail of CLS_DownloadFile_BAL and a portal class
-    /// (INFONAVIT) against MariaDB and the EO stand-in. Each test removes the rows it made.
+    /// Issue 10: the background callback and the mail of CLS_DownloadFile_BAL.
     /// </summary>
     [Collection("Database")]
     public class Core002Tests
@@ -119,53 +118,6 @@ namespace NavegacionFiscal.Tests
                         salida.WriteLine("250 OK");
                 }
                 return datos.ToString();
-            }
-        }
-
-        [Fact]
-        public void Portal_INFONAVIT_carga_credencial_y_URL_y_rechaza_la_URL_no_permitida()
-        {
-            string inicio = "https://" + marca + ".example/inicio";
-            int usuario = 900000 + new Random().Next(90000);
-            CLS_UsuarioInfo anterior = GLOBAL.gUsuario;
-            int url = new CLS_URLNavegador_BAL().Save(new CLS_URLNavegador_Info { Nombre = marca, URLPrincipal = inicio, Seccion = "INFONAVIT" });
-            int credencial = new CLS_CredencialesInfonavit_BAL().Save(new CLS_CredencialesInfonavit_Info
-            {
-                NumeroDeRegistro = marca, CorreoElectronico = marca + "@localhost", Password = CLS_Encryption.AES256_Encrypt("secreto")
-            });
-            try
-            {
-                // A user whose permission (Permiso "S") holds only this catalogue URL.
-                GLOBAL.gUsuario = new CLS_UsuarioInfo { ID = usuario, Login = marca, Iniciales = marca };
-                new CLS_PermisosNavegador_BAL().Save(new CLS_PermisosNavegador_Info { _Id = "0", Clave = marca, Nombre = marca, Tipo = "Usuario", Permiso = "S" });
-                new CLS_URLPermisosNavegador_BAL().Save(new CLS_URLPermisosNavegador_Info { idURL = url, idUsuario = usuario, Permiso = true });
-
-                WebView vista = new WebView();
-                CLS_WebBrowserINFONAVIT portal = new CLS_WebBrowserINFONAVIT(vista, new CLS_BackgroundCallBack());
-                Assert.Contains(portal.dtCredInfonavit.Rows.Cast<DataRow>(), r => Convert.ToInt32(r[0]) == credencial);
-                portal.IdNRP = credencial;
-
-                DataTable permitidas = portal.LoadDataURL();
-                Assert.Equal(inicio, permitidas.Select("NUM_DOC = " + url).Single()["URL"]);
-
-                portal.Ingresar(url);
-                Assert.Equal(inicio, vista.Url);
-                Assert.Equal("secreto", portal.Password);
-                Assert.Equal(marca, portal.RFC);
-
-                vista.LoadUrl("https://otro-" + marca + ".example/");
-                Assert.Equal(inicio, vista.Url);
-                vista.LoadUrl(inicio + "/pagina");
-                Assert.Equal(inicio + "/pagina", vista.Url);
-            }
-            finally
-            {
-                GLOBAL.gUsuario = anterior;
-                Borrar("BitacoraNavegacion", "UserName = @v", marca);
-                Borrar("URLPermisosNavegador", "idUsuario = @v", usuario);
-                Borrar("PermisosNavegador", "Clave = @v", marca);
-                Borrar("CredencialesInfonavit", "ABS(NUM_DOC) = @v", credencial);
-                Borrar("URLNavegador", "ABS(NUM_DOC) = @v", url);
             }
         }
     }

@@ -306,7 +306,7 @@ namespace NavegadorFiscalWinForms.Classes
                             case ("AVISO"):
                                 Browser = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.TypeBrowser.AVISO;
                                 break;
-                            default: if (!Enum.TryParse(KeyOption, out Browser)) Browser = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.TypeBrowser.NINGUNO; // Mended: a portal name (IMSS, INFONAVIT, ...) opens that portal; nothing else led to it
+                            default: Browser = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.TypeBrowser.NINGUNO;
                                 break;
                         }
                         ExecuteOptionInIt(new BrowserForm2() { Browser = Browser });
