@@ -74,7 +74,7 @@ namespace NavegacionFiscal.Tests
             try
             {
                 bool resultado = false;
-                new CLS_DownloadFile_BAL().SendMail(CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento, archivo, CLS_Enums_Info.DeleteDocument.No, ref resultado);
+                new CLS_DownloadFile_BAL().SendMail(CLS_Enums_Info.DocumentSAT.Opinion_de_Cumplimiento_de_obligaciones_Fiscales, archivo, CLS_Enums_Info.DeleteDocument.No, ref resultado);
 
                 Assert.True(resultado);
                 Assert.True(mensaje.Wait(10000));

@@ -42,7 +42,7 @@ namespace NavegacionFiscal.Tests
         }
 
         [Fact]
-        public void Descargar_termina_en_el_error_del_portal_mostrado_y_en_la_bitacora()
+        public void Descargar_el_documento_elegido_termina_en_el_error_del_portal_mostrado_y_en_la_bitacora()
         {
             // As CLS_Execute opens it for DESCAREPCFDI EMITIDO EMITIDO.
             OpinionCumplimientoForm form = new OpinionCumplimientoForm { DocumentSAT = CLS_Enums_Info.DocumentSAT.Send, DeleteDocument = CLS_Enums_Info.DeleteDocument.SAT };
@@ -52,20 +52,29 @@ namespace NavegacionFiscal.Tests
                 form.Show();
                 ((Control)Campo(form, "buttonEditPath")).Text = Path.Combine(Path.GetTempPath(), marca) + "\\";
                 DevExpress.XtraBars.BarItem descargar = (DevExpress.XtraBars.BarItem)Campo(form, "btnReadCDF");
+                DevExpress.XtraEditors.ComboBoxEdit documento = (DevExpress.XtraEditors.ComboBoxEdit)Campo(form, "comboBoxDocSAT");
 
-                List<string> mostrados = ModalDialogs.Answer(() =>
+                // Each document of the list is the one downloaded and logged.
+                foreach (var (elegido, proceso) in new[] {
+                    ("Opinion de Cumplimiento de obligaciones Fiscales", CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType.OpinionCumplimiento),
+                    ("Constancia de Situacion Fiscal", CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType.ConstanciaSituacionFiscal) })
                 {
-                    Llamar(form, "btnReadCDF_ItemClick", null, null);
-                    Assert.False(descargar.Enabled);
-                    Esperar(() => descargar.Enabled);
-                });
+                    SqlHelper.ExecuteNonQuery("DELETE FROM BitacoraOpinionCumplimiento_ENC WHERE Observation LIKE @v", conexion, new SqlParameter("@v", "%" + marca + "%"));
+                    documento.SelectedIndex = documento.Properties.Items.IndexOf(elegido);
+                    List<string> mostrados = ModalDialogs.Answer(() =>
+                    {
+                        Llamar(form, "btnReadCDF_ItemClick", null, null);
+                        Assert.False(descargar.Enabled);
+                        Esperar(() => descargar.Enabled);
+                    });
 
-                Assert.True(descargar.Enabled);
-                Assert.Contains("Error al descargar el documento: No es posible conectar con el portal del SAT.", mostrados);
-                object okEjecutado = SqlHelper.ExecuteScalar("SELECT OkExecuted + 0 FROM BitacoraOpinionCumplimiento_ENC WHERE Observation LIKE @v AND SyncProcess = @p",
-                    conexion, new SqlParameter("@v", "%" + marca + "%"), new SqlParameter("@p", (int)CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType.OpinionCumplimiento));
-                Assert.NotNull(okEjecutado);
-                Assert.Equal(0, Convert.ToInt32(okEjecutado));
+                    Assert.True(descargar.Enabled);
+                    Assert.Contains("Error al descargar el documento: No es posible conectar con el portal del SAT.", mostrados);
+                    object okEjecutado = SqlHelper.ExecuteScalar("SELECT OkExecuted + 0 FROM BitacoraOpinionCumplimiento_ENC WHERE Observation LIKE @v AND SyncProcess = @p",
+                        conexion, new SqlParameter("@v", "%" + marca + "%"), new SqlParameter("@p", (int)proceso));
+                    Assert.NotNull(okEjecutado);
+                    Assert.Equal(0, Convert.ToInt32(okEjecutado));
+                }
             }
             finally
             {

@@ -77,8 +77,6 @@ namespace NavegacionFiscalCore.EntityObjects
             Constancia_de_Situacion_Fiscal,
             Opinion_de_Cumplimiento_de_obligaciones_Fiscales,
             Received,
-            SAT_OpinionCumplimiento,
-            SAT_POS,
             Send
         }
 

@@ -230,10 +230,10 @@ namespace NavegadorFiscalWinForms.Forms.OpinionCumplimiento
 				// names in order of their values, so this works only while the members are
 				// numbered 0, 1, 2… with no gaps. If neither branch matches, DocumentSAT keeps its
 				// previous value.
-				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento))
-					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento;
-				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_POS))
-					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_POS;
+				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Opinion_de_Cumplimiento_de_obligaciones_Fiscales))
+					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Opinion_de_Cumplimiento_de_obligaciones_Fiscales;
+				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal))
+					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal;
 
 				// These flags match ISAUTO, FORM and SERVER0 in InitializePackage. They are set
 				// again before every start.
@@ -269,10 +269,10 @@ namespace NavegadorFiscalWinForms.Forms.OpinionCumplimiento
 					return;
 				}
 
-				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento))
-					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_OpinionCumplimiento;
-				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_POS))
-					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.SAT_POS;
+				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Opinion_de_Cumplimiento_de_obligaciones_Fiscales))
+					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Opinion_de_Cumplimiento_de_obligaciones_Fiscales;
+				if (this.comboBoxDocSAT.SelectedIndex == Convert.ToInt32(NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal))
+					DocumentSAT = NavegacionFiscalCore.EntityObjects.CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal;
 
 
 				this.BAL.SetIsAuto(false);
