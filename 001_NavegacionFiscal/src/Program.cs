@@ -18,11 +18,11 @@ namespace NavegacionFiscal
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // Settings and sign-in run on a worker task while the window opens at once, so the
-            // window can appear before either finishes; Environment.Exit on this task ends the
-            // whole process, window included.
+            // Settings, sign-in and the option run on this thread before the window opens (under
+            // Mono, forms painted from two threads at once crash); Environment.Exit in the task
+            // ends the whole process.
             Task task = new Task(() => LoadMainConfiguration());
-            task.RunSynchronously(); // Mended slip: Mono paints forms of two threads at once and crashes (libgdiplus/fontconfig), so settings, sign-in and the option run here before the window
+            task.RunSynchronously();
             Application.Run(new NavegadorFiscalWinForms.Forms.Navegador.FiscalNavigatorForm());
         }
 

@@ -71,6 +71,12 @@ CREATE TABLE IF NOT EXISTS URLNavegador_ENC (
   Principal BOOLEAN NOT NULL DEFAULT 0,
   TipoDePortal VARCHAR(50) NULL
 );
+-- Rows the portals keep: Aplica and Activo set and, for per-user grants, ConsideraUsuario 0.
+-- Added apart so that a catalogue made before gets them with these defaults.
+ALTER TABLE URLNavegador_ENC
+  ADD COLUMN IF NOT EXISTS Aplica BOOLEAN NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS Activo BOOLEAN NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS ConsideraUsuario INT NOT NULL DEFAULT 0;
 
 -- Book URLRelacionNavegador: a catalogue URL (idURL) shown under another one (idURLPadre).
 CREATE TABLE IF NOT EXISTS URLRelacionNavegador_ENC (

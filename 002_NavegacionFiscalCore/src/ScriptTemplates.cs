@@ -1,16 +1,12 @@
 /// <summary>
 /// The script templates the portal classes read. Each reads the resource of its name; the
-/// resources are not in the repository (ScriptTemplates.resx is empty, DESIGN.md "Hidden strings
+/// resources are not in the repository (ScriptTemplates.resx is empty, README "Hidden strings
 /// and resources"), so each gives null.
 /// </summary>
 internal sealed partial class ScriptTemplates {
     
     internal static string cm() {
         return GetResourceManager().GetString("cm", resourceCulture);
-    }
-    
-    internal static string LoadFile64() {
-        return GetResourceManager().GetString("LoadFile64", resourceCulture);
     }
     
     internal static string ScriptInicial() {

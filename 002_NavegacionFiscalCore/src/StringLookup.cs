@@ -2,7 +2,7 @@ using System.Globalization;
 
 /// <summary>
 /// The project's hidden-string lookup. Its table is not in the repository and is not rebuilt
-/// (DESIGN.md, "Hidden strings and resources"): every method gives back its key as text, e.g.
+/// (README, "Hidden strings and resources"): every method gives back its key as text, e.g.
 /// du(-2073125445) is "-2073125445". Nothing is decoded.
 /// </summary>
 public static class StringLookup

@@ -218,14 +218,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column.FieldName);
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            var item = GetRow(rowHandle);
-            if (item is DataRowView view) view[fieldName] = value ?? DBNull.Value;
-            else if (item != null) TypeDescriptor.GetProperties(item)[fieldName]?.SetValue(item, value);
-            Grid?.InvalidateRow(rowHandle);
-        }
-
         /// <summary>Row handle of the row at the given index of the data source.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
@@ -256,22 +248,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void DeleteSelectedRows()
         {
-            foreach (var row in GetSelectedRows().Reverse().Select(GetRow).ToList())
+            foreach (var row in Enumerable.Reverse(GetSelectedRows()).Select(GetRow).ToList())
             {
                 if (row is DataRowView view) view.Row.Delete();
                 else if (row != null && GridControl.DataSource is System.Collections.IList list) list.Remove(row);
             }
             RefreshData();
-        }
-
-        /// <summary>Adds a row to the data source and focuses it.</summary>
-        public void AddNewRow()
-        {
-            var source = GridControl?.DataSource;
-            if (source is DataTable table) table.Rows.Add(table.NewRow());
-            else if (source is System.ComponentModel.IBindingList list && list.AllowNew) list.AddNew();
-            RefreshData();
-            FocusedRowHandle = RowCount - 1;
         }
 
         public void RefreshData()

@@ -1,6 +1,8 @@
-// Stand-in for DevExpress WinForms (not served by any registry here): DevExpress.Pdf. No PDF engine
-// is available, so a loaded document never contains the searched text. Written from its one caller.
+// Stand-in for DevExpress WinForms (not served by any registry here): DevExpress.Pdf. The text of
+// the loaded document's pages is read by PdfPig. Written from its one caller.
 using System;
+using System.Linq;
+using UglyToad.PdfPig;
 
 namespace DevExpress.Pdf
 {
@@ -13,9 +15,26 @@ namespace DevExpress.Pdf
 
     public class PdfDocumentProcessor : IDisposable
     {
-        public void LoadDocument(string path) { }
-        public PdfTextSearchResults FindText(string text) => new PdfTextSearchResults { Status = PdfTextSearchStatus.NotFound };
-        public void CloseDocument() { }
-        public void Dispose() { }
+        private PdfDocument _document;
+
+        public void LoadDocument(string path)
+        {
+            CloseDocument();
+            _document = PdfDocument.Open(path);
+        }
+
+        /// <summary>Found when a page of the loaded document holds the text.</summary>
+        public PdfTextSearchResults FindText(string text) => new PdfTextSearchResults
+        {
+            Status = _document != null && _document.GetPages().Any(page => page.Text.Contains(text)) ? PdfTextSearchStatus.Found : PdfTextSearchStatus.NotFound
+        };
+
+        public void CloseDocument()
+        {
+            _document?.Dispose();
+            _document = null;
+        }
+
+        public void Dispose() => CloseDocument();
     }
 }

@@ -135,12 +135,10 @@ namespace NavegacionFiscal.Tests
             limpiar.Add(() => File.Delete(descargado));
             Campo<LookUpEdit>(form, "leTipoCredito").EditValue = url;
 
-            // The SMTP sink of Core002Tests on 127.0.0.1:2525 (the sample client settings).
             TcpListener sink = new TcpListener(IPAddress.Loopback, 2525);
             sink.Start();
             limpiar.Add(sink.Stop);
-            MethodInfo recibir = typeof(Core002Tests).GetMethod("RecibirUnCorreo", BindingFlags.NonPublic | BindingFlags.Static);
-            Task<string> correo = Task.Run(() => (string)recibir.Invoke(null, new object[] { sink }));
+            Task<string> correo = Task.Run(() => SmtpSink.RecibirUnCorreo(sink));
             Action ingresar = () =>
             {
                 Llamar(form, "btnLoadURL_Click", form, EventArgs.Empty);

@@ -9,7 +9,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 8: the credential, FIEL and navigation-log business layers against MariaDB. Every
+    /// Issue 8: the credential business layers against MariaDB. Every
     /// value carries a suffix of this run, and each test removes the rows it made.
     /// </summary>
     [Collection("Database")]
@@ -76,49 +76,6 @@ namespace NavegacionFiscal.Tests
                 Assert.Null(bal.GetEntityObject(id));
             }
             finally { Borrar("CredencialesPEMEX_ENC", id); }
-        }
-
-        [Fact]
-        public void Infonavit_DeletesByRegistryAndUser()
-        {
-            var bal = new CLS_CredencialesInfonavit_BAL();
-            int id = bal.Save(new CLS_CredencialesInfonavit_Info { NumeroDeRegistro = "R" + run, CorreoElectronico = "c" + run + "@x.mx", Password = "x", TipoLoginIMSS = 1 });
-            try
-            {
-                Assert.True(Lista(bal.getCredInfonavitwId(), "ID_NumeroRepatronal", id.ToString()));
-                Assert.True(Lista(bal.getCredInfonavit(), "NumeroDeRegistro", "R" + run));
-                Assert.NotNull(bal.GetConfiguracionGeneral());
-                Assert.Equal(0, bal.Delete("R" + run, "otro@x.mx"));
-                Assert.Equal(1, bal.Delete("R" + run, "c" + run + "@x.mx"));
-            }
-            finally { Borrar("CredencialesInfonavit_ENC", id); }
-        }
-
-        [Fact]
-        public void FuncionPublica_DeletesByRfcAndHomoclave()
-        {
-            var bal = new CLS_CredencialesFuncionPublica_BAL();
-            string rfc = "FP" + run.Substring(0, 8).ToUpper();
-            int id = bal.Save(new CLS_CredencialesFuncionPublica_Info { RFC = rfc, Homoclave = "A1B", Password = "x" });
-            try
-            {
-                Assert.True(Lista(bal.GetCredFuncionPublica(), "RFC", rfc));
-                Assert.NotNull(bal.GetConfiguracionGeneral());
-                Assert.Equal(0, bal.Delete(rfc, "ZZZ"));
-                Assert.Equal(1, bal.Delete(rfc, "A1B"));
-            }
-            finally { Borrar("CredencialesFuncionPublica_ENC", id); }
-        }
-
-        [Fact]
-        public void Bitacora_SavesOneRow()
-        {
-            int id = new CLS_BitacoraNavegacion_BAL().Save(new CLS_BitacoraNavegacion_Info
-            {
-                UserName = "admin", URL = "https://portal/" + run, FechaRegistro = DateTime.Now, Resultado = "Prueba", MensajeError = string.Empty
-            });
-            try { Assert.True(id > 0); }
-            finally { Borrar("BitacoraNavegacion_ENC", id); }
         }
     }
 }

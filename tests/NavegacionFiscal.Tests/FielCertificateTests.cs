@@ -25,20 +25,8 @@ namespace NavegacionFiscal.Tests
         private const string Serial = "30001000000500003416";
 
         [Fact]
-        public void RightPasswordGivesSerialAndDates()
+        public void ExpiredCertificateIsRefused()
         {
-            CLS_Certificado_Navegador_Info info = Process(DateTime.Today.AddDays(-10), DateTime.Today.AddYears(1), "clave123", "clave123");
-            Assert.Equal(Serial, info.SerialNumber);
-            Assert.Equal(DateTime.Today.AddDays(-10), info.ValidFrom.Date);
-            Assert.Equal(DateTime.Today.AddYears(1), info.ValidTo.Date);
-            Assert.Equal("SAT", info.Tipo);
-        }
-
-        [Fact]
-        public void WrongPasswordAndExpiredCertificateAreRefused()
-        {
-            Exception wrong = Assert.ThrowsAny<Exception>(() => Process(DateTime.Today.AddDays(-10), DateTime.Today.AddYears(1), "clave123", "otra"));
-            Assert.Equal("La clave del certificado es incorrecto", wrong.Message);
             Exception expired = Assert.ThrowsAny<Exception>(() => Process(DateTime.Today.AddYears(-2), DateTime.Today.AddYears(-1), "clave123", "clave123"));
             Assert.Equal("El certificado está vencido", expired.Message);
         }

@@ -88,7 +88,7 @@ namespace NavegacionFiscal.Tests
         {
             TcpListener sink = new TcpListener(IPAddress.Loopback, 2525);
             sink.Start();
-            Task<string> mensaje = Task.Run(() => Core002Tests.RecibirUnCorreo(sink));
+            Task<string> mensaje = Task.Run(() => SmtpSink.RecibirUnCorreo(sink));
             string archivo = Path.Combine(Path.GetTempPath(), marca + "-constancia.pdf");
             File.WriteAllText(archivo, "documento");
             OpinionCumplimientoForm form = new OpinionCumplimientoForm();

@@ -2,7 +2,7 @@ using System.Drawing;
 using DevExpress.Utils.Svg;
 
 /// <summary>
-/// The project's images. The art is not in the repository (DESIGN.md, "Hidden strings and
+/// The project's images. The art is not in the repository (README, "Hidden strings and
 /// resources"): every member gives a blank placeholder.
 /// </summary>
 public static class ImageResources

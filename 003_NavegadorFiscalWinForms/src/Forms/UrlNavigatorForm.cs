@@ -438,16 +438,16 @@ namespace NavegadorFiscalWinForms.Forms {
                 // and a row matching none of the ten appears in no tab. EditRelations also hands
                 // these arrays to the relation window, so they must be refreshed together with the
                 // trees.
-                satRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.SAT)); // Mended slip: the section is text, quoted
-                diotRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.DIOT)); // Mended slip: the section is text, quoted
-                refundsRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.DEVOLUCIONES)); // Mended slip: the section is text, quoted
-                imssRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.IMSS)); // Mended slip: the section is text, quoted
-                socialSecurityRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.SegSocial)); // Mended slip: the section is text, quoted
-                gobmxRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Gobmx)); // Mended slip: the section is text, quoted
-                notaryRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Notarias)); // Mended slip: the section is text, quoted
-                personalRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.IP)); // Mended slip: the section is text, quoted
-                infonavitRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Infonavit)); // Mended slip: the section is text, quoted
-                accountingStaffRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.PersonalFolio)); // Mended slip: the section is text, quoted
+                satRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.SAT));
+                diotRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.DIOT));
+                refundsRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.DEVOLUCIONES));
+                imssRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.IMSS));
+                socialSecurityRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.SegSocial));
+                gobmxRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Gobmx));
+                notaryRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Notarias));
+                personalRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.IP));
+                infonavitRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.Infonavit));
+                accountingStaffRows = odt.Select(string.Format("bMostrar='{0}'", CLS_Enums_Info.TypeBrowser.PersonalFolio));
 
                 // Binding a fresh table rebuilds the tree's nodes, and ClearSelection then leaves
                 // no row selected.
@@ -552,8 +552,9 @@ namespace NavegadorFiscalWinForms.Forms {
                 // "3", giving catalog 3.
                 int mId = (string.IsNullOrWhiteSpace(otb.Tag.ToString()) == true ? 0 : Convert.ToInt32(otb.Tag.ToString()));
 
-                // Catalogo.
-                CLS_Enums_Info.CatalogoURL oFormulario = (CLS_Enums_Info.CatalogoURL)Enum.Parse(typeof(CLS_Enums_Info.CatalogoURL), "SAT,DIOT,DEVOLUCIONES,IMSS,Notarias,Personal,SegSocial,Gobmx,Infonavit,IP".Split(',')[mId]); // Mended slip: the tab number names this form's catalogue; the core enum numbers it otherwise
+                // Catalogo. The tab number names it in the order of the tabs, which is not the
+                // order of CatalogoURL.
+                CLS_Enums_Info.CatalogoURL oFormulario = (CLS_Enums_Info.CatalogoURL)Enum.Parse(typeof(CLS_Enums_Info.CatalogoURL), "SAT,DIOT,DEVOLUCIONES,IMSS,Notarias,Personal,SegSocial,Gobmx,Infonavit,IP".Split(',')[mId]);
 
                 // Controles.
                 TreeList oControlLista = null;
@@ -690,7 +691,8 @@ namespace NavegadorFiscalWinForms.Forms {
             // UrlEditForm, so this must run before the editor is built.
             catalogId = (string.IsNullOrWhiteSpace(otb.Tag.ToString()) == true ? 0 : Convert.ToInt32(otb.Tag.ToString()));
 
-            switch ((CLS_Enums_Info.CatalogoURL)Enum.Parse(typeof(CLS_Enums_Info.CatalogoURL), "SAT,DIOT,DEVOLUCIONES,IMSS,Notarias,Personal,SegSocial,Gobmx,Infonavit,IP".Split(',')[catalogId])) { // Mended slip: the tab number names this form's catalogue; the core enum numbers it otherwise
+            // The tab number names the catalogue in the order of the tabs, as in the tab change.
+            switch ((CLS_Enums_Info.CatalogoURL)Enum.Parse(typeof(CLS_Enums_Info.CatalogoURL), "SAT,DIOT,DEVOLUCIONES,IMSS,Notarias,Personal,SegSocial,Gobmx,Infonavit,IP".Split(',')[catalogId])) {
                 case CLS_Enums_Info.CatalogoURL.SAT:
                     return satTree;
                 case CLS_Enums_Info.CatalogoURL.DIOT:

@@ -148,8 +148,8 @@ namespace NavegadorFiscalWinForms.Forms
             {
                 dt = OCLS_URLPermitida_BAL.GetEntityObjectTable();
                 lke_URL.Properties.DataSource = dt;
-                lke_URL.Properties.DisplayMember = "ACTIVIDAD"; // Mended slip: the allowed-URL table names its text ACTIVIDAD
-                lke_URL.Properties.ValueMember = "NUM_DOC"; // Mended slip: and its id NUM_DOC
+                lke_URL.Properties.DisplayMember = "ACTIVIDAD";
+                lke_URL.Properties.ValueMember = "NUM_DOC";
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace NavegadorFiscalWinForms.Forms
                         {
                             // Only the first row matching each stored IdURL2 is checked. Stored
                             // pages absent from the new table are skipped.
-                            DataRow[] FilasFilter = dtPageSecundaria.Select(string.Format("idDet = {0}",item.IdURL2)); // Mended slip: the page table names the page id idDet
+                            DataRow[] FilasFilter = dtPageSecundaria.Select(string.Format("idDet = {0}",item.IdURL2));
 
                             if (FilasFilter.Length > 0)
                             {

@@ -187,7 +187,7 @@ namespace NavegacionFiscalCore.BusinessLayer
         }
         public int GetNexId()
         {
-            return _oDAL.GetNexId() + 1; // Mended slip: gave the last ID (0 when empty), not the next.
+            return _oDAL.GetNexId() + 1;
         }
         /// <summary>
         /// Builds the ten fields of the certificate record. Fields stack 20 units apart from Y 45

@@ -92,9 +92,9 @@ namespace NavegacionFiscalCore.BusinessLayer
                                 }
                             }
 
-                            // Returns true even when FileConfigurationIsValid rejects the file and
+                            // Returns false when FileConfigurationIsValid rejects the file and
                             // nothing is saved.
-                            return oBAL.FileConfigurationIsValid(oFileInfo1); // Mended slip: false when the file was rejected
+                            return oBAL.FileConfigurationIsValid(oFileInfo1);
                         }
                     }
                 }

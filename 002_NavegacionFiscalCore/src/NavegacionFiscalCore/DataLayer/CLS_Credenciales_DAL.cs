@@ -96,7 +96,7 @@ namespace NavegacionFiscalCore.DataLayer
                 {
                     throw new Exception(string.Format("No se encontró el book [{0}]", bookName));
                 }
-                string comando = string.Format("SELECT * FROM {0} WHERE NUM_DOC > 0 AND (@Id = 0 OR NUM_DOC = @Id) ORDER BY NUM_DOC LIMIT 1;", headerTableName);
+                string comando = string.Format("SELECT TOP 1 * FROM {0} WHERE NUM_DOC > 0 AND (@Id = 0 OR NUM_DOC = @Id) ORDER BY NUM_DOC;", headerTableName);
                 DataTable dt = SqlHelper.ExecuteDatatable(comando, this.ConnectionString, new SqlParameter("@Id", Id));
                 return (dt != null && dt.Rows.Count > 0) ? dt.Rows[0] : null;
             }

@@ -88,7 +88,7 @@ namespace NavegacionFiscalCore.DataLayer
 		public CLS_FielTemporalInfo GetFIEL()
 		{
 			DataTable table = SqlHelper.ExecuteDatatable(
-		string.Format("SELECT * FROM {0} F WHERE (F.{1} = 1) ", BookName, "ID"), // Mended slip: the table and column arguments were swapped.
+		string.Format("SELECT * FROM {0} F WHERE (F.{1} = 1) ", BookName, "ID"),
 		connectionString: CONFIG.SystemConnectionString);
 
 			// Any rows after the first are ignored, so duplicates never reach the caller.
@@ -248,7 +248,7 @@ namespace NavegacionFiscalCore.DataLayer
 			{
 				DataTable dt = SqlHelper.ExecuteDatatable(
 
-												string.Format("SELECT * FROM {0} F ORDER BY F.{1}", BookName, "ID"), // Mended slip: the table and column arguments were swapped.
+												string.Format("SELECT * FROM {0} F ORDER BY F.{1}", BookName, "ID"),
 												
 												connectionString: CONFIG.SystemConnectionString);
 

@@ -286,7 +286,7 @@ namespace NavegacionFiscalCore.DataLayer
 
 				DataTable dt = SqlHelper.ExecuteDatatable(
 
-							"SELECT * FROM " + BookName + " F WHERE (F.TIPO = '" + tipoSql + "') ORDER BY F.ID", // Mended slip: ordered by the book name instead of the column ID.
+							"SELECT * FROM " + BookName + " F WHERE (F.TIPO = '" + tipoSql + "') ORDER BY F.ID",
 
 							connectionString: CONFIG.SystemConnectionString);
 

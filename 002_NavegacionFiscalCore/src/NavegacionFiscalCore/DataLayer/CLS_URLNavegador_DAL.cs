@@ -176,7 +176,7 @@ namespace NavegacionFiscalCore.DataLayer
                     throw new Exception("No se encontró el book [URLNavegador]");
                 }
                 List<SqlParameter> parametros = new List<SqlParameter>();
-                string comando = "SELECT DISTINCT U.NUM_DOC, U.Nombre, U.URLPrincipal AS URL, U.URLFinal, U.Seccion, U.Seccion AS Id, 0 AS ConsideraUsuario, U.URLPrincipal AS Ruta, U.URLPrincipal AS KeyValue, U.URLFinal AS KeyValueSub, 'URL' AS KeyType FROM " + headerTableName + " U";
+                string comando = "SELECT DISTINCT U.NUM_DOC, U.Nombre, U.URLPrincipal AS URL, U.URLFinal, U.Seccion, U.Seccion AS Id, U.ConsideraUsuario, U.URLPrincipal AS Ruta, U.URLPrincipal AS KeyValue, U.URLFinal AS KeyValueSub, 'URL' AS KeyType, U.Aplica, U.Activo FROM " + headerTableName + " U";
                 string filtro = " WHERE U.NUM_DOC > 0";
                 if (portal != null)
                 {
@@ -201,19 +201,7 @@ namespace NavegacionFiscalCore.DataLayer
                     }
                     filtro += ")";
                 }
-                DataTable dt = SqlHelper.ExecuteDatatable(comando + filtro + ";", this.ConnectionString, parametros.ToArray());
-                if (dt != null)
-                {
-                    // Los navegadores filtran con "Aplica = True" / "Activo = True": columnas lógicas
-                    dt.Columns.Add("Aplica", typeof(bool));
-                    dt.Columns.Add("Activo", typeof(bool));
-                    foreach (DataRow row in dt.Rows)
-                    {
-                        row["Aplica"] = true;
-                        row["Activo"] = true;
-                    }
-                }
-                return dt;
+                return SqlHelper.ExecuteDatatable(comando + filtro + ";", this.ConnectionString, parametros.ToArray());
             }
             catch (Exception ex)
             {

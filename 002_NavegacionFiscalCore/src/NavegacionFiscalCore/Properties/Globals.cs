@@ -43,7 +43,7 @@ namespace NavegacionFiscalCore.Properties
 
         #region Scripts
         // The portal scripts and the frame name are not in the repository; they are left without
-        // text (DESIGN.md, "Hidden strings and resources").
+        // text (README, "Hidden strings and resources").
         public const string g_AutorizacionIframeFea = null;
         public const string ValDataEmpty = null;
         public const string IsSesionActiva = null;

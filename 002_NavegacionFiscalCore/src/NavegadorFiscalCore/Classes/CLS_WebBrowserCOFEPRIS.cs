@@ -225,7 +225,7 @@ namespace NavegadorFiscalCore.Classes
                     //pantalla de login
                     case 2:
                     case 99:
-                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
+                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval)
                         {
                             CallBack.FireEvent(new CLS_BackgroundResponseInfo() { StepCustom = Core.CLS_DownloadConstants.ACT_MostrarMensajeError,MssgGral = Core.CLS_DownloadConstants.MsgWarning,MssgDet = Core.CLS_DownloadConstants.MsgTimeOutIniciarSesion + Environment.NewLine +String.Format(Core.CLS_DownloadConstants.MsgReinicioLogin,Num_Intentos,MaximoIntentos,Environment.NewLine)
                             + String.Format(Core.CLS_DownloadConstants.MsgTranscurrioTimeLogin, (int)(DateTime.Now - TimeLogin).Seconds) });
@@ -613,7 +613,7 @@ namespace NavegadorFiscalCore.Classes
                 else
                 {
                     dtURLSPermitidas = new CLS_PermisosNavegador_BAL().GetURLsByUserPermitidas(this._IdEmpresaSAT, id_Usuario, gruposIds, puesto);
-                    consideraUsuario += " AND ConsideraUsuario = 0 "; // Mended slip: the table has no alias P, so the filter could not parse
+                    consideraUsuario += " AND ConsideraUsuario = 0 ";
                 }
 
                 // With no rows this returns null. If rows exist but none apply, it returns an

@@ -278,11 +278,9 @@ namespace NavegadorFiscalCore.Classes
                     case 1:
                     case 2:
                     case 99:
-                        // Milliseconds is only the 0–999 component of the elapsed span, never its
-                        // total, so a 3.2 s gap yields 200. This branch only reports retry
-                        // progress (attempt n of the maximum and the elapsed seconds); it does not
-                        // retry by itself.
-                        if ((DateTime.Now - this.TimeLogin).TotalMilliseconds <= this.TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
+                        // This branch only reports retry progress (attempt n of the maximum and
+                        // the elapsed seconds); it does not retry by itself.
+                        if ((DateTime.Now - this.TimeLogin).TotalMilliseconds <= this.TimerLogin.Interval)
                         {
                             this.CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = StringLookup.du(1035936894), MssgGral = StringLookup.du(1035939070), MssgDet = StringLookup.du(1035938986) + Environment.NewLine + string.Format(StringLookup.du(1035937769), this.Num_Intentos, this.MaximoIntentos, Environment.NewLine) + string.Format(StringLookup.du(1035937679), (DateTime.Now - this.TimeLogin).Seconds) });
                         }

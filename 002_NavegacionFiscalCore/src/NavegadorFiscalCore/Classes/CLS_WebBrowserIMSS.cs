@@ -317,7 +317,7 @@ namespace NavegadorFiscalCore.Classes
                     case 99:
                         // The retry notice is raised only for the early steps 1, 2 and 99. The
                         // elapsed time in the message is the Seconds component of the TimeSpan.
-                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
+                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval)
                         {
                             CallBack.FireEvent(new CLS_BackgroundResponseInfo() { StepCustom = "INICIANDO_CTR_URL", MssgGral = "Tiempo de Espera.", MssgDet = "El servicio FIEL (SAT) te tomo mucho tiempo, te haremos un reintento de la navegación, tiempo inicial:" + System.Environment.NewLine + string.Format("Reintentando {0} de {1} {2}", Num_Intentos, MaximoIntentos, System.Environment.NewLine) + string.Format("Su petición tuvo un tiempo de procesamiento de {0} seg - MAX 180 seg.", (DateTime.Now - TimeLogin).Seconds) });
                         }
@@ -481,7 +481,7 @@ namespace NavegadorFiscalCore.Classes
                             IsLogin = false;
                             ShowCargando(false);
 
-                            if (!string.IsNullOrWhiteSpace(URLNavegadorInfo.URLFIEL) && URLNavegadorInfo.URLFIEL != " ") // Mended slip: || was true for a null URL
+                            if (!string.IsNullOrWhiteSpace(URLNavegadorInfo.URLFIEL) && URLNavegadorInfo.URLFIEL != " ")
                             {
                                 HideWebBrowser.LoadUrl(URLNavegadorInfo.URLFIEL);
                             }
@@ -874,9 +874,9 @@ namespace NavegadorFiscalCore.Classes
                 if (dtURLSPermitidas != null && dtURLSPermitidas.Rows.Count > 0)
                 {
                     dtFinal = dtURLSPermitidas.Clone();
-                    // The filter text is built as "ACTIVO = True" followed by Queryfilter, which
-                    // is empty for DEFAULT users and NODEFAULT otherwise.
-                    found = dtURLSPermitidas.Select(string.Format("ACTIVO = {0}", true)); // Mended slip: "NODEFAULT" appended made the filter unparsable; those rows are already the user's
+                    // Only ACTIVO = True filters: for NODEFAULT users dtURLSPermitidas already
+                    // holds only their own grants.
+                    found = dtURLSPermitidas.Select(string.Format("ACTIVO = {0}", true));
 
                     if (found.Length != 0)
                     {

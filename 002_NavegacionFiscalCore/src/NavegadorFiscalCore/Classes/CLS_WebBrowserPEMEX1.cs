@@ -376,9 +376,7 @@ namespace NavegadorFiscalCore.Classes
                     case 1:
                     case 2:
                     case 99:
-                        // TimeSpan.Milliseconds is only the 0 to 999 part of the elapsed time, so
-                        // it is compared with the interval as it stands and not the total.
-                        bool Terminado = (DateTime.Now - TimeLogin).TotalMilliseconds > TimerLogin.Interval; // Mended slip: the total, not the 0-999 part
+                        bool Terminado = (DateTime.Now - TimeLogin).TotalMilliseconds > TimerLogin.Interval;
                         if (Terminado)
                         {
                             resp = new CLS_BackgroundResponseInfo();

@@ -313,11 +313,10 @@ namespace NavegadorFiscalCore.Classes
           case (int)Enums.SequenceSteps.ValidationLoginAndSessionActive:
           case (int)Enums.SequenceSteps.AnalyzingLoginO_SessionO:
           case (int)Enums.SequenceSteps.RequestInformationServer:
-            // Milliseconds is only the 0-999 component of the elapsed TimeSpan, not its total
-            // length, so with a 60000 ms interval this check always passes. The countdown below
-            // likewise uses the 0-59 Seconds component: 75 seconds elapsed shows as 15.
+            // The countdown below uses the 0-59 Seconds component of the elapsed TimeSpan: 75
+            // seconds elapsed shows as 15.
             var dateTotal = DateTime.Now - TimeLogin;
-            if (dateTotal.TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
+            if (dateTotal.TotalMilliseconds <= TimerLogin.Interval)
             {
               CallBack.FireEvent(new CLS_BackgroundResponseInfo
               {

@@ -377,9 +377,7 @@ namespace NavegadorFiscalCore.Classes
                     case 1:
                     case 2:
                     case 99: // Formulario de Login
-                        // TimeSpan.Milliseconds is only the 0–999 component of the elapsed time,
-                        // not the total duration.
-                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval) // Mended slip: the total, not the 0-999 part
+                        if ((DateTime.Now - TimeLogin).TotalMilliseconds <= TimerLogin.Interval)
                         {
                             CallBack.FireEvent(
                                 new CLS_BackgroundResponseInfo()

@@ -33,7 +33,7 @@ namespace NavegadorFiscalCore.Core
 
         #region Scripts
         // The portal scripts and their placeholders are not in the repository; they are left
-        // without text (DESIGN.md, "Hidden strings and resources"), so the login fails visibly.
+        // without text (README, "Hidden strings and resources"), so the login fails visibly.
         public const string JSCOFEPRISFirmadorProcesar = null;
         public const string JSCOFEPRISFirmadorEIAEnvio = null;
         public const string JSCOFEPRISFirmadorPasswordEIAEnvio = null;

@@ -182,7 +182,8 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                         browserBase = new CLS_WebBrowserPEMEX1(wvEmbed, cLS_BackgroundCallBack);
 
                         break;
-                    default: browserBase = new CLS_WebBrowserSAT(wvEmbed, cLS_BackgroundCallBack); // Mended slip: the EXPLOREFISCAL sub-keys are SAT sections and had no portal
+                    // Secciones del portal del SAT (EXPLOREFISCAL).
+                    default: browserBase = new CLS_WebBrowserSAT(wvEmbed, cLS_BackgroundCallBack);
                         break;
                 }
 
@@ -692,8 +693,8 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     case "OBJCOMBOCRED":
 
                         leTipoCredito.Properties.DataSource = e.Response.TableValue;
-                        leTipoCredito.Properties.DisplayMember = "Nombre"; // Mended slip: LoadDataURL gives catalogue URL rows (NUM_DOC, Nombre, URL, ...)
-                        leTipoCredito.Properties.ValueMember = "NUM_DOC"; // Mended slip: Ingresar takes the catalogue URL id
+                        leTipoCredito.Properties.DisplayMember = "Nombre";
+                        leTipoCredito.Properties.ValueMember = "NUM_DOC";
                         leTipoCredito.ItemIndex = 0;
 
                         break;

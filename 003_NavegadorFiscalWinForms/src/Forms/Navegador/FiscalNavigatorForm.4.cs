@@ -23,7 +23,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
       {
          try
          {
-            if (credentialsView.RowCount > 0) // Mended slip: tested the PROCURA view instead of the PEMEX one it deletes from.
+            if (credentialsView.RowCount > 0)
             {
                CLS_CredencialesPEMEX_BAL CLCredencialesPEMEX = new CLS_CredencialesPEMEX_BAL();
                int position = credentialsView.FocusedRowHandle;
@@ -142,7 +142,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   this.loadingSplash.SetDescription(e.Response.MssgDet);
                   break;
 
-               case "Step - ": case "UploadError": case "LoadTransactionGridCompletedError": // Mended slip: the errors the submits, uploads and InitData() fire were not shown.
+               case "Step - ": case "UploadError": case "LoadTransactionGridCompletedError":
                case "MessageError":
                   this.bEnableEvents = true;
                   // A failure can arrive while the splash is already hidden, so it is hidden only
@@ -159,7 +159,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   firstGridView.RefreshData();
                   break;
 
-               case "LoadTransactionGridCompleted": // Mended slip: the table InitData() loads was bound to no grid.
+               case "LoadTransactionGridCompleted":
                case "FillDataList_DGE":
                   secondGrid.DataSource = e.Response.TableValue;
                   secondGridView.RefreshData();
@@ -179,7 +179,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                   base.SetProgramMessage(e.Response.MssgGral);
                   break;
 
-               case "UploadFielCompleted": // Mended slip: a finished upload refreshed no grid.
+               case "UploadFielCompleted":
                case "RefreshDataSAT":
                   CleanSAT();
                   InitData("SAT");

@@ -324,19 +324,19 @@ namespace NavegadorFiscalWinForms.Forms.Reportes
                 {
                     // Each tab takes its browser's rows from the one table by the Id column, so
                     // one query serves all eleven tabs.
-                    DataRow[] _RecepcionCFDI = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.RecepcionCFDI)); // Mended slip: the section is text, quoted
-                    DataRow[] _EmisorBuilder = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.EmisorBuilder)); // Mended slip: the section is text, quoted
-                    DataRow[] _NavegadorCFDIReal = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorCFDIReal)); // Mended slip: the section is text, quoted
-                    DataRow[] _CertiCedulas = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.CertiCedulas)); // Mended slip: the section is text, quoted
+                    DataRow[] _RecepcionCFDI = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.RecepcionCFDI));
+                    DataRow[] _EmisorBuilder = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.EmisorBuilder));
+                    DataRow[] _NavegadorCFDIReal = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorCFDIReal));
+                    DataRow[] _CertiCedulas = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.CertiCedulas));
                     // The receipts tab is filled from the BancoCFDIReal rows.
-                    DataRow[] _NavegadorRecibos = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.BancoCFDIReal)); // Mended slip: the section is text, quoted
-                    DataRow[] _BrowserIMSS = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.BrowserIMSS)); // Mended slip: the section is text, quoted
-                    DataRow[] _NotificacionIMSS = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NotificacionIMSS)); // Mended slip: the section is text, quoted
-                    DataRow[] _GestorIdentificador = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.GestorIdentificador)); // Mended slip: the section is text, quoted
-                    DataRow[] _NavegadorDJ102= _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorDJ102)); // Mended slip: the section is text, quoted
+                    DataRow[] _NavegadorRecibos = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.BancoCFDIReal));
+                    DataRow[] _BrowserIMSS = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.BrowserIMSS));
+                    DataRow[] _NotificacionIMSS = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NotificacionIMSS));
+                    DataRow[] _GestorIdentificador = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.GestorIdentificador));
+                    DataRow[] _NavegadorDJ102= _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorDJ102));
                     // The settlement tab is filled from the NavegadorZorroLiquidacion103 rows.
-                    DataRow[] _NavegadorZorroLiquidacion103 = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorZorroLiquidacion103)); // Mended slip: the section is text, quoted
-                    DataRow[] _NavegadorGeneralSUA = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorGeneralSUA)); // Mended slip: the section is text, quoted
+                    DataRow[] _NavegadorZorroLiquidacion103 = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorZorroLiquidacion103));
+                    DataRow[] _NavegadorGeneralSUA = _dtPermisos.Select(String.Format("Id" + " = '{0}'", CLS_Enums_Info.TypeBrowser.NavegadorGeneralSUA));
 
 
                     // CopyToDataTable throws when given no rows, so each tab is bound only when

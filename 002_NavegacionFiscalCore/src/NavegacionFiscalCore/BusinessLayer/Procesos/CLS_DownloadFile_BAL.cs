@@ -571,7 +571,7 @@ namespace NavegacionFiscalCore.BusinessLayer.Procesos
         public void Load(CLS_Enums_Info.DocumentSAT DocumentSAT, string FullPath, CLS_Enums_Info.SendEmail SendMail, CLS_Enums_Info.DeleteDocument DeleteDoc, ref bool SessionStarted, ref bool _result, ref string NewFullPath, string RFC, string RazonSocial)
         {
             CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType SyncProcessType = CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType.None;
-            if (DocumentSAT == CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal) // Mended slip: the Constancia member is Constancia_de_Situacion_Fiscal (the default the form opens with)
+            if (DocumentSAT == CLS_Enums_Info.DocumentSAT.Constancia_de_Situacion_Fiscal)
             {
                 SyncProcessType = CLS_BitacoraOpinionCumplimiento_Info.SyncProcessType.ConstanciaSituacionFiscal;
             }
