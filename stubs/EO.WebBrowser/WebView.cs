@@ -129,7 +129,7 @@ namespace EO.WebBrowser
             string extension = Path.GetExtension(uri.LocalPath).ToLowerInvariant();
             if (extension == ".htm" || extension == ".html") return false;
 
-            var item = new DownloadItem { MimeType = extension == ".pdf" ? "application/pdf" : extension == ".xml" ? "text/xml" : "application/octet-stream" };
+            var item = new DownloadItem { MimeType = extension == ".pdf" ? "application/pdf" : "application/octet-stream" };
             ShouldForceDownload?.Invoke(this, new ShouldForceDownloadEventArgs { MimeType = item.MimeType });
             var before = new BeforeDownloadEventArgs { Item = item, FilePath = uri.LocalPath };
             BeforeDownload?.Invoke(this, before);

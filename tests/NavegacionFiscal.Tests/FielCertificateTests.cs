@@ -27,19 +27,19 @@ namespace NavegacionFiscal.Tests
         [Fact]
         public void ExpiredCertificateIsRefused()
         {
-            Exception expired = Assert.ThrowsAny<Exception>(() => Process(DateTime.Today.AddYears(-2), DateTime.Today.AddYears(-1), "clave123", "clave123"));
+            Exception expired = Assert.ThrowsAny<Exception>(() => Process(DateTime.Today.AddYears(-2), DateTime.Today.AddYears(-1)));
             Assert.Equal("El certificado está vencido", expired.Message);
         }
 
-        private static CLS_Certificado_Navegador_Info Process(DateTime from, DateTime to, string keyPassword, string givenPassword)
+        private static CLS_Certificado_Navegador_Info Process(DateTime from, DateTime to)
         {
             string folder = Path.Combine(Path.GetTempPath(), "fiel-" + Guid.NewGuid().ToString("N"));
-            WritePair(folder, from, to, keyPassword, out string cer, out string key);
+            WritePair(folder, from, to, "clave123", out string cer, out string key);
             try
             {
                 return new CLS_FielTemporal_Navegador_DAL().ProcessCertificatePrivateFile(new CLS_Certificado_Navegador_Info
                 {
-                    CetificateFile = cer, KeyFile = key, Password = givenPassword, Tipo = "SAT"
+                    CetificateFile = cer, KeyFile = key, Password = "clave123", Tipo = "SAT"
                 });
             }
             finally
