@@ -202,7 +202,7 @@ sealed class NasaProcessService
             }
             NastemplateField.MultiLine = columns[7] == StringLookup.du(1035960428) ? true : false;
             NastemplateField.IsEmail = columns[9] == StringLookup.du(1035960428) ? true : false;
-            NastemplateField.Width = Convert.ToInt32(columns[3]) > widthX ? Convert.ToInt32(columns[3]) > 500 ? 500 : Convert.ToInt32(columns[3]) : widthX;
+            NastemplateField.Width = columns[3] != StringLookup.du(1035960420) && Convert.ToInt32(columns[3]) > widthX ? Convert.ToInt32(columns[3]) > 500 ? 500 : Convert.ToInt32(columns[3]) : widthX;
             NastemplateField.Read_Only = columns[8] == StringLookup.du(1035960428) ? true : false;
             NastemplateField.DefaultValue = columns[10];
 
