@@ -162,12 +162,12 @@ namespace NavegacionFiscalCore.DataLayer.Procesos
         }
 
         /// <summary>
-        /// Filters on the NAME column with the numeric Id formatted into the SQL text. Returns the
+        /// Filters on the N_RCD column with the numeric Id formatted into the SQL text. Returns the
         /// affected row count reported by ExecuteNonQuery.
         /// </summary>
         public int Delete(int Id)
         {
-            return Convert.ToInt32(SqlHelper.ExecuteNonQuery(string.Format("DELETE FROM {0} where NAME = {1}", this.qd, Id), this.ConnectionString));
+            return Convert.ToInt32(SqlHelper.ExecuteNonQuery(string.Format("DELETE FROM {0} where N_RCD = {1}", this.qd, Id), this.ConnectionString));
         }
 
         /// <summary>
