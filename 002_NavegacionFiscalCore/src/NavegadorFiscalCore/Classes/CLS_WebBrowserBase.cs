@@ -66,10 +66,15 @@ namespace NavegadorFiscalCore.Classes
 
         public CLS_WebBrowserBase() : base()
         {
-
+            InitBase();
         }
 
         public CLS_WebBrowserBase(WebView EOWebview) : base(EOWebview)
+        {
+            InitBase();
+        }
+
+        private void InitBase()
         {
             // The folder is relative to the process working directory, not the executable folder,
             // and is created once when the object is built.
