@@ -700,8 +700,8 @@ namespace NavegadorFiscalCore.Classes
 
                     // The cast assumes the page has an element with id 'certificate'.
                     // cleanMemoryLog only reaches step 4 after it has found that element. If the
-                    // element is missing, the cast or the call throws, and the empty catch below
-                    // swallows it.
+                    // element is missing, the cast or the call throws, and the catch below
+                    // reports it.
                     EO.WebBrowser.JSObject oInput = (EO.WebBrowser.JSObject)HideWebBrowser.GetDOMWindow().document.getElementById("certificate");
                     oInput.InvokeFunction("click");
 
@@ -712,8 +712,13 @@ namespace NavegadorFiscalCore.Classes
                 // This pause runs whether or not FIEL data was found.
                 System.Threading.Thread.Sleep(500);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CallBack.FireEvent(new CLS_BackgroundResponseInfo
+                {
+                    StepCustom = "GeneraError",
+                    MssgError = ex.Message
+                });
             }
         }
         /// <summary>
@@ -941,9 +946,9 @@ namespace NavegadorFiscalCore.Classes
                     {
                         System.Threading.Thread.Sleep(1000);
                         string cares = this.ExecScrip("document.getElementById('logouDialogLink1').getBoundingClientRect().x", 3000);
-                        // An empty result counts as 0. A non-numeric or fractional result makes
+                        // An empty result counts as 0. A non-numeric result makes
                         // Convert throw, and that exception is rethrown to the caller.
-                        int wedf = string.IsNullOrWhiteSpace(cares) ? 0 : Convert.ToInt32(cares);
+                        double wedf = string.IsNullOrWhiteSpace(cares) ? 0 : Convert.ToDouble(cares);
                         // An x position greater than 1 is taken as the logout link being rendered.
                         // Only then is the 'input_buscaRFC' element checked, and its result
                         // decides the return value on that first hit.
@@ -1001,7 +1006,6 @@ namespace NavegadorFiscalCore.Classes
                     return null;
                 }
                 string strFilter = string.Empty;
-                this.PermisoUsuarioNavegacion.Permiso = "NoPermitido";
                 if (this.PermisoUsuarioNavegacion.Permiso == "NoPermitido")
                 {
                     this.dtURLSPermitidas = objectBal.GetUrlnavegador(ENT.CLS_Enums_Info.CatalogoURL.PEMEX.ToString());
