@@ -288,10 +288,10 @@ namespace NavegadorFiscalCore.Classes
                                 resp.MssgDet = "Validando Acceso";
                                 CallBack.FireEvent(resp);
 
-                                // The URL table check applies only to users with the "ALL"
-                                // permission. Addresses in listURLS, login or SSO pages and the
+                                // The URL table check applies to every user with a permission
+                                // record. Addresses in listURLS, login or SSO pages and the
                                 // declarations execution step are let through without a check.
-                                if (IsSesionIniciada && this.PermisoUsuarioNavegacion != null && this.PermisoUsuarioNavegacion.Permiso == "ALL" && pruebaListURL.Count == 0 &&
+                                if (IsSesionIniciada && this.PermisoUsuarioNavegacion != null && pruebaListURL.Count == 0 &&
                                     !HideWebBrowser.Url.ToString().Contains("redPanelDigitalDeclaracionesPs/?execution=e1s8") &&
                                     !HideWebBrowser.Url.ToString().Contains("android-app://mx.gob.pemex.cfdi2ui/chrome-intent/https/en.m.wikipedia.org/wiki/PDF#page=3&zoom=auto,285,947") &&
                                     !HideWebBrowser.Url.ToString().Contains("ssofi.pemex.com") &&
@@ -832,7 +832,7 @@ namespace NavegadorFiscalCore.Classes
                 return false;
             }
             if (
-                (URLBase.Contains("redPanelDigitalDeclaracionesPS/?execution=e") && (URLBase.Contains("s1")) && (URLBase.Contains(URLValida)))
+                (URLBase.Contains("redpaneldigitaldeclaracionesps/?execution=e") && (URLBase.Contains("s1")) && (URLBase.Contains(URLValida)))
                 )
             {
                 return true;
@@ -999,7 +999,7 @@ namespace NavegadorFiscalCore.Classes
                 Object result1 = HideWebBrowser.EvalScript("((document.getElementsByName('userName')[0])? document.getElementsByName('userName')[0] : '' )", false);
                 Object result2 = HideWebBrowser.EvalScript("((document.getElementsByName('password')[0])? document.getElementsByName('password')[0] : '' )", false);
 
-                if (result1 != JSObject.Null && result2 != JSObject.Null && result1 != null && result2 != null)
+                if (result1 != JSObject.Null && result2 != JSObject.Null && result1 != null && result2 != null && !"".Equals(result1) && !"".Equals(result2))
                 {
                     StepNumber = 2;
                     sleep_Start();
