@@ -619,20 +619,20 @@ namespace NavegadorFiscalCore.Classes
           // Lets the browser process the injected script before the password field is focused.
           EO.WebBrowser.WebView.DoEvents();
           this.HideWebBrowser.EvalScript(@"document.getElementById('txtPwd').focus();", false);
+          // The password is written after the certificate script and the focus have run, and
+          // before the click on btnLogin. The value is escaped so that quotes or newlines cannot
+          // break out of the single-quoted JavaScript literal.
+          this.HideWebBrowser.EvalScript("document.getElementById('txtPwd').value = '" + EscaparJavaScript(this.Password) + @"';", false);
           ((EO.WebBrowser.JSObject) this.HideWebBrowser.GetDOMWindow().document.getElementById("btnLogin")).InvokeFunction("click", Array.Empty<object>());
           this.HideWebBrowser.SetFocus(true);
-          // The password is written only after the certificate script, the focus and the click on
-          // btnLogin have run. The value is escaped so that quotes or newlines cannot break out of
-          // the single-quoted JavaScript literal.
-          this.HideWebBrowser.EvalScript("document.getElementById('txtPwd').value = '" + EscaparJavaScript(this.Password) + @"';", false);
         }
         // This pause runs whether or not a FIEL was found. Every exception in this method is
-        // discarded, so the caller never learns why the login was not filled in.
+        // reported through the callback.
         Thread.Sleep(500);
       }
       catch (Exception ex)
       {
-
+        CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "ActualizaProgrees", MssgError = ex.Message });
       }
     }
 
