@@ -660,8 +660,8 @@ namespace NavegadorFiscalCore.Classes
         /// <returns>false si solo existe una credencial; true en otro caso.</returns>
         public bool ValidateExistCredentialsSIPREDI()
         {
-            // No credentials are reported to the host as an error. Execution continues to the row
-            // count below.
+            // No credentials are reported to the host as an error, and true is returned right
+            // away.
             if (dtCredSIPREDI == null || dtCredSIPREDI.Rows.Count <= 0)
             {
                 CallBack.FireEvent(new CLS_BackgroundResponseInfo()
@@ -669,6 +669,7 @@ namespace NavegadorFiscalCore.Classes
                     StepCustom = Globals.StepError,
                     MssgGral = GLOBALS.g_MensajeSinCredenciales
                 });
+                return true;
             }
 
             // Exactly one credential is selected automatically from the first column, and the help
@@ -810,8 +811,8 @@ namespace NavegadorFiscalCore.Classes
                         throw new Exception("No se encuentra archivos de la FIEL guardados en el eBook.");
                     }
 
-                    // A missing private key password is rejected before any script runs. The empty
-                    // catch below swallows every exception raised in this method, including this
+                    // A missing private key password is rejected before any script runs. The
+                    // catch below reports every exception raised in this method, including this
                     // one.
                     if (String.IsNullOrEmpty(Password.Trim()))
                     {
@@ -840,8 +841,13 @@ namespace NavegadorFiscalCore.Classes
                 // process the submitted form.
                 System.Threading.Thread.Sleep(500);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CallBack.FireEvent(new CLS_BackgroundResponseInfo()
+                {
+                    StepCustom = Globals.StepErrorMessage,
+                    MssgError = ex.Message
+                });
             }
         }
         /// <summary>
