@@ -328,7 +328,7 @@ internal sealed class PermittedUrlRepository
 				throw new Exception(StringLookup.du(1035932714));
 
 
-			DataTable tbl = SqlHelper.ExecuteDatatable(" SELECT * FROM " + _TableName + " WHERE ID = " + ID + " ", GetConnectionString());
+			DataTable tbl = SqlHelper.ExecuteDatatable(" SELECT * FROM " + _TableName + " WHERE ID = '" + EscapeSql(ID) + "' ", GetConnectionString());
 			if (tbl != null && tbl.Rows.Count > 0)
 			{
 				return GetStock(tbl.Rows[0]);
@@ -496,7 +496,7 @@ internal sealed class PermittedUrlRepository
 			if (string.IsNullOrEmpty(_TableName))
 				throw new Exception(StringLookup.du(1035932714));
 
-			DataTable tbl = SqlHelper.ExecuteDatatable(StringLookup.du(1035932180) + _TableName + " WHERE cod = " + COD + " ", GetConnectionString());
+			DataTable tbl = SqlHelper.ExecuteDatatable(StringLookup.du(1035932180) + _TableName + " WHERE cod = '" + EscapeSql(COD) + "' ", GetConnectionString());
 			if (tbl != null && tbl.Rows.Count > 0)
 			{
 				return GetStock(tbl.Rows[0]);
