@@ -390,7 +390,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                     break;
             }
             // The record is looked up by _strNombre. If the help was cancelled, _strNombre still
-            // holds the previous selection. For a position, it holds the Pais column.
+            // holds the previous selection. For a position, it holds the Puesto column.
             _permissionNavigator_Info =
                 this._permissionNavigator_BAL.GetEntityObject(_strNombre);
 
@@ -2251,7 +2251,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                     this.txtSelectPermi.EditValue = fRow[dtPuestos.Columns[2].ColumnName].ToString();
                     this._strPlaza = fRow["ID"].ToString();
                     this._strUnidadNegocio = fRow["Puesto"].ToString();
-                    this._strNombre = fRow["Pais"].ToString();
+                    this._strNombre = fRow["Puesto"].ToString();
                     // Only the position id is kept; user and group are zeroed.
                     this._idPuesto = Convert.ToInt32(fRow["ID"].ToString());
                     this._idGrupo = 0;
@@ -2271,7 +2271,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                 // Without a match, the selector stays empty while the access check is still taken
                 // from the record.
                 DataRow[] drIdUsuario = _User.GetSimpleHelpTable().
-                    Select("ID_Usuario=" + this._permissionNavigator_Info.Clave + "and ID_Estatus=1");
+                    Select("ID_Usuario='" + this._permissionNavigator_Info.Clave + "' and ID_Estatus=1");
                 this.chkTieneAcceso.Checked =
                     this._permissionNavigator_Info.Permiso == CLS_Enums_Info.TypeOnOff.S.ToString() ? true : false;
                 if (drIdUsuario.Length > 0)
@@ -2330,7 +2330,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
             if (this._permissionNavigator_Info != null)
             {
                 // Positions are matched on the record's Clave and on active status. _strNombre
-                // then comes from the Pais column, as in HelpPostion.
+                // then comes from the Pais column.
                 DataRow[] drPuesto = CLS_PUESTO.GetAllPuestos_().
                     Select(StringLookup.dy(-2073119811) + this._permissionNavigator_Info.Clave + "and ID_Estatus=1");
                 this.chkTieneAcceso.Checked =
@@ -2389,8 +2389,10 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
             this.DT_PermisosInfonavit = null;
             try
             {
+                for (int j = 0; j < this.gvCredsInfonavit.RowCount; j++)
+                    this._gridCheckMarksSelection.SelectRow(j, false);
                 // This uses the same precedence as SavePermisosInfonavit: user, then group, then
-                // position. With all three ids at 0, no query runs and the grid stays as it is.
+                // position. With all three ids at 0, no query runs and the grid stays unmarked.
                 if (_idUsuario > 0)
                 {
                     this.DT_PermisosInfonavit = permisosInfonavit_BAL.GetPermisoById(_idUsuario, strCredsInfonavit);
@@ -2417,7 +2419,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                                 int idNumeroRepatronal = Convert.ToInt32(this.gvCredsInfonavit.GetRowCellValue(j, "ID_NumeroRepatronal"));
                                 if (idPermiso == idNumeroRepatronal)
                                 {
-                                    // Rows are only ever marked here, never unmarked. Each
+                                    // Rows are marked here after earlier marks were cleared. Each
                                     // permission id is compared against every grid row, for rows ×
                                     // permissions comparisons.
                                     this._gridCheckMarksSelection.SelectRow(j, true);
@@ -2563,8 +2565,13 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                bgClass.FireEvent(new CLS_BackgroundResponseInfo()
+                {
+                    StepCustom = CLS_Enums_Info.EventStatus.Error.ToString(),
+                    MssgError = ex.Message
+                });
             }
         }
 
