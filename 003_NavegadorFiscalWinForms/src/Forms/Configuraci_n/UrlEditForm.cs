@@ -204,6 +204,11 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
                     CrearRelacion(Idelemento, results);
                 }
                 
+                if (results <= 0)
+                {
+                    MessageBox.Show("No se pudo guardar", "MINETRA", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 MessageBox.Show("Se Guardo satisfactoriamente", "MINETRA", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.OK;
                 this.Close();               
