@@ -522,7 +522,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
         {
             browserBase.DownloadTaskInfo = null;
 
-            var fName = Path.GetFileNameWithoutExtension(wvEmbed.Title);
+            var fName = Path.GetFileNameWithoutExtension(string.Concat((wvEmbed.Title ?? string.Empty).Split(Path.GetInvalidFileNameChars())));
             var fileNamePrinter = Path.Combine(browserBase.TempDownload, fName + "_impreso_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf");
 
             e.PrinterSettings.PrintToFile = true;
