@@ -113,7 +113,12 @@ namespace DevExpress.XtraBars.Ribbon
         public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
     }
 
-    public class RibbonToolbar { public bool ShowCustomizeItem { get; set; } }
+    /// <summary>The quick toolbar: its item links are the ribbon's QuickToolbarItemLinks.</summary>
+    public class RibbonToolbar
+    {
+        public bool ShowCustomizeItem { get; set; }
+        public List<BarItem> ItemLinks { get; internal set; }
+    }
 
     /// <summary>The ribbon: a ToolStrip showing, per page, its groups' item links, then the quick toolbar links.</summary>
     public class RibbonControl : ToolStrip, ISupportInitialize
@@ -125,6 +130,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Dock = DockStyle.Top;
             GripStyle = ToolStripGripStyle.Hidden;
+            Toolbar.ItemLinks = QuickToolbarItemLinks;
         }
 
         public new List<BarItem> Items { get; } = new List<BarItem>();

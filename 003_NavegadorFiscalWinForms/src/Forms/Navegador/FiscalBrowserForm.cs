@@ -82,6 +82,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             this.RibbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
             this.RibbonControl.ShowToolbarCustomizeItem = false;
             this.RibbonControl.Size = new System.Drawing.Size(1188, 49);
+            this.RibbonControl.Toolbar.ItemLinks.Add(this.ButtonDocumentoNavegacionFiscal);
             this.RibbonControl.Toolbar.ShowCustomizeItem = false;
             this.RibbonControl.TransparentEditorsMode = DevExpress.Utils.DefaultBoolean.True;
             // 
