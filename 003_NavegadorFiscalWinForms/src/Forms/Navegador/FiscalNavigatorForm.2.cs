@@ -255,8 +255,8 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             }
 
             // A match running longer than 250 ms throws RegexMatchTimeoutException instead of
-            // returning false. In the save handler that exception ends in its catch, which only
-            // restores the cursor and events.
+            // returning false. In the save handler that exception ends in its catch, which
+            // restores the cursor and events and shows the error message.
             if (emailEdit.EditValue == null || !Regex.IsMatch(emailEdit.EditValue.ToString(), StringLookup.dy(-2073125445), RegexOptions.IgnoreCase, TimeSpan.FromMilliseconds(250d)))
             {
                 MessageBox.Show(StringLookup.dy(-2073125284), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -400,10 +400,11 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     Cursor = Cursors.Default;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 bEnableEvents = true;
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, StringLookup.dy(-2073120493), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -512,10 +513,11 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     Cursor = Cursors.Default;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 bEnableEvents = true;
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, StringLookup.dy(-2073120493), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -681,10 +683,11 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     Cursor = Cursors.Default;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 bEnableEvents = true;
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, StringLookup.dy(-2073120493), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
