@@ -695,11 +695,21 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     xbtnNuevoFP.Enabled = true;
                     lciUsuarioPrivadoFP.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 }
+                else
+                {
+                    this.bEnableEvents = true;
+                    this.Cursor = Cursors.Default;
+                }
             }
             catch (Exception)
             {
+                this.SetProgramMessage(string.Empty);
                 this.bEnableEvents = true;
                 this.Cursor = Cursors.Default;
+                MessageBox.Show("No se pudo completar la operación",
+                        "Credenciales FUNCIÓN PÚBLICA",
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Error);
             }
         }
 
@@ -885,11 +895,21 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                     cancelButton.Enabled = true;
                     credentialsLayoutItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 }
+                else
+                {
+                    this.bEnableEvents = true;
+                    this.Cursor = Cursors.Default;
+                }
             }
             catch (Exception)
             {
+                this.SetProgramMessage(string.Empty);
                 this.bEnableEvents = true;
                 this.Cursor = Cursors.Default;
+                MessageBox.Show("No se pudo completar la operación",
+                        "Credenciales PEMEX",
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Error);
             }
         }
 
