@@ -106,7 +106,7 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
             Close();
         }
         /// <summary>
-        /// Stops with a message only when both text fields are empty and no row is ticked.
+        /// Stops with a message when both text fields are empty and no row is ticked, or when only one of them is filled.
         /// Otherwise it appends the ticked rows' Email values to Emails and closes.
         /// </summary>
         void BtnAccept_ItemClick(object sender, ItemClickEventArgs e)
@@ -121,10 +121,12 @@ namespace NavegadorFiscalWinForms.Forms.Navegador
                 if (!string.IsNullOrEmpty(txt_Email.Text) && string.IsNullOrEmpty(txt_Mail.Text))
                 {
                     MessageBox.Show("Debe especificar el Asunto del mensaje a enviar", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 if (string.IsNullOrEmpty(txt_Email.Text) && !string.IsNullOrEmpty(txt_Mail.Text))
                 {
                     MessageBox.Show("Debe especificar el Email destinatario", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 if (_selector!=null && _selector.SelectedCount >0)
                 {
