@@ -211,11 +211,11 @@ namespace NavegacionFiscal.Tests
                     });
                 DevExpress.XtraGrid.Views.Grid.GridView paginas = (DevExpress.XtraGrid.Views.Grid.GridView)Campo(form, "gridView1");
                 Assert.Equal(2, paginas.RowCount);
-                ((LORVAVEX.MINETRA.WinForms.Common.GridCheckMarksSelection)Campo(form, "selection")).SelectRow(1, true);
-                ModalDialogs.Answer(() => Llamar(form, "btnEliminDetalle_Click", EventArgs.Empty), DialogResult.Yes);
-
+                // The record's fields are typed before a page is removed, and the removal keeps them.
                 ((Control)Campo(form, "txtGiro")).Text = marca;
                 ((Control)Campo(form, "txtURL")).Text = "https://" + marca + "/";
+                ((LORVAVEX.MINETRA.WinForms.Common.GridCheckMarksSelection)Campo(form, "selection")).SelectRow(1, true);
+                ModalDialogs.Answer(() => Llamar(form, "btnEliminDetalle_Click", EventArgs.Empty), DialogResult.Yes);
                 ModalDialogs.Answer(() => Llamar(form, "btnGuardar_ItemClick"));
 
                 CLS_URLPermitida_BAL bal = new CLS_URLPermitida_BAL();

@@ -136,10 +136,9 @@ namespace NavegadorFiscalWinForms.Forms
                             // Removed rows are kept here and handed to Save along with the record.
                             _ListaEliminar.Add(itemSeleccionado);
                         }
-                        // LoadURL also refills the text boxes and category from _URLInfo, and
-                        // _URLInfo only receives the typed values on save, so deleting rows puts
-                        // those fields back to their loaded values.
-                        LoadURL();
+                        // Only the grid is rebound, so the typed text fields and category keep
+                        // their current values.
+                        gridControl1.DataSource = _URLInfo.Detalles;
                         selection.ClearSelection();
                         _RegistroModificado = true;
                     }
