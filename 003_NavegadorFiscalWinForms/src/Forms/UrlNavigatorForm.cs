@@ -383,9 +383,8 @@ namespace NavegadorFiscalWinForms.Forms {
                     MessageBox.Show("El Esquema se eliminó correctamente", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             } catch (Exception ex) {
-                // Unlike the other handlers, this one rethrows. The finally block still restores
-                // bEnableEvents and the cursor before the exception leaves the Click event.
-                throw;
+                // The finally block restores bEnableEvents and the cursor after the message.
+                MessageBox.Show("ERROR: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             finally {
                 bEnableEvents = true;
@@ -1137,7 +1136,7 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // notaryPage
             // 
-            this.notaryPage.Caption = "SegSocial";
+            this.notaryPage.Caption = "Notarias";
             this.notaryPage.Controls.Add(this.notaryTree);
             this.notaryPage.Name = "notaryPage";
             this.notaryPage.Size = new System.Drawing.Size(925, 457);
@@ -1170,7 +1169,7 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // personalPage
             // 
-            this.personalPage.Caption = "Gobmx";
+            this.personalPage.Caption = "Personal";
             this.personalPage.Controls.Add(this.personalTree);
             this.personalPage.Name = "personalPage";
             this.personalPage.Size = new System.Drawing.Size(925, 457);
@@ -1203,7 +1202,7 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // socialSecurityPage
             // 
-            this.socialSecurityPage.Caption = "Notarias";
+            this.socialSecurityPage.Caption = "SegSocial";
             this.socialSecurityPage.Controls.Add(this.socialSecurityTree);
             this.socialSecurityPage.Name = "socialSecurityPage";
             this.socialSecurityPage.Size = new System.Drawing.Size(925, 484);
@@ -1235,7 +1234,7 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // gobmxPage
             // 
-            this.gobmxPage.Caption = "Personal";
+            this.gobmxPage.Caption = "Gobmx";
             this.gobmxPage.Controls.Add(this.gobmxTree);
             this.gobmxPage.Name = "gobmxPage";
             this.gobmxPage.Size = new System.Drawing.Size(925, 484);
@@ -1503,12 +1502,12 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // editUrlBarItem
             // 
-            this.editUrlBarItem.Caption = "Quitar URL";
+            this.editUrlBarItem.Caption = "Editar URL";
             this.editUrlBarItem.Id = 15;
             this.editUrlBarItem.ImageOptions.SvgImage = ImageResources.btj();
             this.editUrlBarItem.Name = "bchnewQbicc";
-            toolTipTitleItem11.Text = "Quitar URL";
-            toolTipItem6.Text = "Elimina el Esquema de Descarga";
+            toolTipTitleItem11.Text = "Editar URL";
+            toolTipItem6.Text = "Edita el Esquema de Descarga seleccionado";
             toolTipTitleItem12.Text = "Novedad";
             superToolTip6.Items.Add(toolTipTitleItem11);
             superToolTip6.Items.Add(toolTipItem6);
@@ -1519,12 +1518,12 @@ namespace NavegadorFiscalWinForms.Forms {
             // 
             // deleteUrlBarItem
             // 
-            this.deleteUrlBarItem.Caption = "Refrescar Lista";
+            this.deleteUrlBarItem.Caption = "Quitar URL";
             this.deleteUrlBarItem.Id = 16;
             this.deleteUrlBarItem.ImageOptions.SvgImage = ImageResources.btm();
             this.deleteUrlBarItem.Name = "bchnewOthInd";
-            toolTipTitleItem13.Text = "Refrescar Lista";
-            toolTipItem7.Text = "Refrescar la lista de Esquemas de Descarga";
+            toolTipTitleItem13.Text = "Quitar URL";
+            toolTipItem7.Text = "Elimina el Esquema de Descarga";
             toolTipTitleItem14.Text = "Novedad";
             superToolTip7.Items.Add(toolTipTitleItem13);
             superToolTip7.Items.Add(toolTipItem7);
