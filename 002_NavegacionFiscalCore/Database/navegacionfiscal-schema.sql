@@ -53,7 +53,7 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('FielTemporal_Navegador', 'Datos de la FIEL', 'FielTemporal_Navegador', NULL);
 
--- Issue 9: URL catalogue, permission and licence books (CLS_URLNavegador_DAL,
+-- URL catalogue, permission and licence books (CLS_URLNavegador_DAL,
 -- CLS_URLRelacionNavegador_DAL, CLS_PermisosNavegador_DAL, CLS_URLPermisosNavegador_DAL,
 -- CLS_PermisosNavegadorInfonavit_DAL, CLS_ThirdPartyLicensesDAL).
 
@@ -155,7 +155,7 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
   ('PermisosNavegadorInfonavit', 'Permisos por registro patronal INFONAVIT', 'PermisosNavegadorInfonavit_ENC', NULL),
   ('ThirdPartyLicenses', 'Licencias de terceros', 'ThirdPartyLicenses_ENC', NULL);
 
--- Issue 8: credential, FIEL and navigation-log books --------------------------------------------
+-- Credential, FIEL and navigation-log books --------------------------------------------
 
 -- Books Credenciales* (CLS_Credenciales*_BAL): portal credentials; the password is stored as the
 -- callers hand it (AES-256 text).
@@ -247,7 +247,7 @@ INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALL
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('Aud_FielTemporal', 'FIEL temporal', 'Aud_FielTemporal', NULL);
 
--- Issue 11: the books FiscalNavigatorForm attaches the uploaded .cer/.key to (its UploadFiel,
+-- The books FiscalNavigatorForm attaches the uploaded .cer/.key to (its UploadFiel,
 -- UploadPFX and UploadFielSAT), each row slot being the id of the FIEL record it saves.
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE) VALUES
   ('SAT', 'Archivos de la FIEL (SAT)', 'FielTemporal_Navegador', NULL),
@@ -269,7 +269,7 @@ CREATE TABLE IF NOT EXISTS BitacoraOpinionCumplimiento_ENC (
 INSERT IGNORE INTO LV_LIBRO (NOMBRE, DESCRIPCION, TABLA_ENCABEZADO, TABLA_DETALLE)
   VALUES ('BitacoraOpinionCumplimiento', 'Bitácora de opinión de cumplimiento', 'BitacoraOpinionCumplimiento_ENC', NULL);
 
--- Issue 13: book LIBRO_NAVEGADOR (CLS_Execute option LIBRODOCUMENTO shows its last document).
+-- Book LIBRO_NAVEGADOR (CLS_Execute option LIBRODOCUMENTO shows its last document).
 CREATE TABLE IF NOT EXISTS LIBRO_NAVEGADOR_ENC (
   NUM_DOC INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   CVE_ENC NUMERIC(18,0) NULL,

@@ -28,14 +28,14 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 14: BrowserForm2 (option EXPLOREFISCAL) with the SAT portal, the EO stand-in as the
+    /// BrowserForm2 (option EXPLOREFISCAL) with the SAT portal, the EO stand-in as the
     /// view, a user of the test's own with its navigation permission, and DownloadTaskForm. Each test
     /// removes the rows it made.
     /// </summary>
     [Collection("Database")]
     public class BrowserForm2Tests : IDisposable
     {
-        private readonly string marca = "i14-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string marca = "nav-" + Guid.NewGuid().ToString("N").Substring(0, 10);
         private readonly int usuario = 900000 + new Random().Next(90000);
         private readonly CLS_UsuarioInfo anterior = GLOBAL.gUsuario;
         private readonly List<Action> limpiar = new List<Action>();

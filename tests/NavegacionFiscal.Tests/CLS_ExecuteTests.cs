@@ -15,7 +15,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 13: options of CLS_Execute. VALIDACONSOLA and VALIDAPIPE end the process, so those run
+    /// Options of CLS_Execute. VALIDACONSOLA and VALIDAPIPE end the process, so those run
     /// the program itself (NavegacionFiscal.exe USER PASSWORD OPTION); the others run in-process as
     /// Program.cs runs them (OptionKey, ParameterList, ExecuteOption).
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 8: the credential business layers against MariaDB. Every
+    /// The credential business layers against MariaDB. Every
     /// value carries a suffix of this run, and each test removes the rows it made.
     /// </summary>
     [Collection("Database")]

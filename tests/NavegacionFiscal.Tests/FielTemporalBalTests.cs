@@ -8,7 +8,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 8: CLS_FielTemporal_BAL saves the single FIEL record (ID 1) and reads it back. A record
+    /// CLS_FielTemporal_BAL saves the single FIEL record (ID 1) and reads it back. A record
     /// that was there before is put back; one the test made is removed.
     /// </summary>
     [Collection("Database")]

@@ -18,7 +18,7 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 11: the main window's jobs against MariaDB, driven through its own controls (the
+    /// The main window's jobs against MariaDB, driven through its own controls (the
     /// handlers its designer part wires). Each test removes the rows it made.
     /// </summary>
     [Collection("Database")]

@@ -19,13 +19,13 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 16: OpinionCumplimientoForm's Descargar and Enviar correo through its own handlers and
+    /// OpinionCumplimientoForm's Descargar and Enviar correo through its own handlers and
     /// CLS_DownloadFile_BAL (callback on the UI thread, message boxes answered by ModalDialogs).
     /// </summary>
     [Collection("Database")]
     public class OpinionCumplimientoFormTests
     {
-        private readonly string marca = "i16-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string marca = "doc-" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         private static object Campo(Form form, string nombre) =>
             form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

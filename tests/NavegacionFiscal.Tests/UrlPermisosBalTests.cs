@@ -12,13 +12,13 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 9: URL catalogue and permission business layers against MariaDB. Every test makes its
+    /// URL catalogue and permission business layers against MariaDB. Every test makes its
     /// own rows (marked with a unique text) and deletes them at the end.
     /// </summary>
     [Collection("Database")]
     public class UrlPermisosBalTests
     {
-        private readonly string marca = "bal9-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string marca = "bal-" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         private static string Conexion => LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
 

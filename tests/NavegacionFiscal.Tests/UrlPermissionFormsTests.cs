@@ -19,14 +19,14 @@ using Xunit;
 namespace NavegacionFiscal.Tests
 {
     /// <summary>
-    /// Issue 15: the URL catalogue and permission screens through their own handlers. Catalogue
+    /// The URL catalogue and permission screens through their own handlers. Catalogue
     /// rows of section SAT are made with the business layer (the SAT tab lists them); each test
     /// deletes the rows it made.
     /// </summary>
     [Collection("Database")]
     public class UrlPermissionFormsTests
     {
-        private readonly string marca = "i15-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string marca = "url-" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         private static string Conexion => LORVAVEX.EVRERA.GLOBAL.CONFIG.SystemConnectionString;
 
@@ -152,7 +152,7 @@ namespace NavegacionFiscal.Tests
         {
             // The test deletes the user's permission record at the end, so it must not exist before.
             Assert.Null(new CLS_PermisosNavegador_BAL().GetEntityObject("Administrador"));
-            int credencial = new CLS_CredencialesInfonavit_BAL().Save(new CLS_CredencialesInfonavit_Info { NumeroDeRegistro = marca, CorreoElectronico = "i15@localhost", Password = "x" });
+            int credencial = new CLS_CredencialesInfonavit_BAL().Save(new CLS_CredencialesInfonavit_Info { NumeroDeRegistro = marca, CorreoElectronico = "permisos@localhost", Password = "x" });
             BrowserPermissionsForm form = new BrowserPermissionsForm();
             try
             {
