@@ -4,7 +4,7 @@
 # Usage: ./navegacionfiscal.sh [USER PASSWORD [OPTION params...]]
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
-EXE="$ROOT/001_NavegacionFiscal/bin/Debug/net48/NavegacionFiscal.exe"
+EXE="$ROOT/NavegacionFiscal/bin/Debug/net48/NavegacionFiscal.exe"
 DBDIR=${NF_DB_DIR:-/var/tmp/navegacionfiscal-db}
 SOCK=/run/mysqld/navegacionfiscal.sock
 

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Creates the database and the user of the settings file (001_NavegacionFiscal/Lorvavex.cfg)
+# Creates the database and the user of the settings file (NavegacionFiscal/Lorvavex.cfg)
 # on the MariaDB server reached through the socket given, and applies the schema files and the
 # sample data. Every file is idempotent, so running it again changes nothing.
 # Usage: setup-db.sh SOCKET
@@ -17,7 +17,7 @@ GRANT ALL PRIVILEGES ON navegacionfiscal.* TO 'navegador'@'localhost';
 GRANT ALL PRIVILEGES ON navegacionfiscal_vacia.* TO 'navegador'@'127.0.0.1';
 SQL
 # Schema and sample data files, in order (added as the stand-ins and the core bring them).
-SCHEMA_FILES="stubs/Lorvavex/Database/lorvavex-schema.sql 002_NavegacionFiscalCore/Database/navegacionfiscal-schema.sql stubs/Lorvavex/Database/lorvavex-sample.sql"
+SCHEMA_FILES="stubs/Lorvavex/Database/lorvavex-schema.sql NavegacionFiscalCore/Database/navegacionfiscal-schema.sql stubs/Lorvavex/Database/lorvavex-sample.sql"
 for f in $SCHEMA_FILES; do
   $SQL navegacionfiscal < "$ROOT/$f"
 done

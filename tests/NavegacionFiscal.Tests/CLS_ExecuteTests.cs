@@ -27,7 +27,7 @@ namespace NavegacionFiscal.Tests
         /// <summary>Runs the program with these arguments from its folder; returns its output.</summary>
         private static string Programa(string argumentos)
         {
-            string carpeta = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../001_NavegacionFiscal/bin/Debug/net48"));
+            string carpeta = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../NavegacionFiscal/bin/Debug/net48"));
             ProcessStartInfo inicio = new ProcessStartInfo("mono", "NavegacionFiscal.exe admin admin " + argumentos)
             { WorkingDirectory = carpeta, UseShellExecute = false, RedirectStandardOutput = true };
             using (Process proceso = Process.Start(inicio))
