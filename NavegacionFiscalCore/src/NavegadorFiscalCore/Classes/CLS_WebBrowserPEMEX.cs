@@ -945,14 +945,14 @@ namespace NavegadorFiscalCore.Classes
                     while (i <= 3)
                     {
                         System.Threading.Thread.Sleep(1000);
-                        string cares = this.ExecScrip("document.getElementById('logouDialogLink1').getBoundingClientRect().x", 3000);
+                        string logoutX = this.ExecScrip("document.getElementById('logouDialogLink1').getBoundingClientRect().x", 3000);
                         // An empty result counts as 0. A non-numeric result makes
                         // Convert throw, and that exception is rethrown to the caller.
-                        double wedf = string.IsNullOrWhiteSpace(cares) ? 0 : Convert.ToDouble(cares);
+                        double logoutPositionX = string.IsNullOrWhiteSpace(logoutX) ? 0 : Convert.ToDouble(logoutX);
                         // An x position greater than 1 is taken as the logout link being rendered.
                         // Only then is the 'input_buscaRFC' element checked, and its result
                         // decides the return value on that first hit.
-                        if (wedf > 1)
+                        if (logoutPositionX > 1)
                         {
                             if (!string.IsNullOrWhiteSpace(this.HideWebBrowser.EvalScript("document.getElementById('input_buscaRFC').id").ToString()))
                             {

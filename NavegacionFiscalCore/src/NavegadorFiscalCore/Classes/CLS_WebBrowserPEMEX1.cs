@@ -1077,7 +1077,7 @@ namespace NavegadorFiscalCore.Classes
         }
         public override DataTable LoadDataURL()
         {
-            List<int> userpuestogroupids = new List<int>();
+            List<int> usergroupids = new List<int>();
 
             // For users with "ALL", every active PEMEX URL is kept. Other users get only their
             // permitted rows of KeyType 'URL'.
@@ -1100,18 +1100,18 @@ namespace NavegadorFiscalCore.Classes
 
 
                 int userid = LORVAVEX.EVRERA.GLOBAL.gUsuario.ID;
-                userpuestogroupids = LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupsIds;
+                usergroupids = LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupsIds;
                 int userpuesto = LORVAVEX.EVRERA.GLOBAL.gUsuario.Puesto;
 
                 // A user with no group list falls back to the single GroupId, so the permission
                 // query always gets at least one group.
-                if (userpuestogroupids == null)
+                if (usergroupids == null)
                 {
-                    userpuestogroupids = new List<int>();
+                    usergroupids = new List<int>();
                 }
-                if (userpuestogroupids.Count <= 0)
+                if (usergroupids.Count <= 0)
                 {
-                    userpuestogroupids.Add(LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupId);
+                    usergroupids.Add(LORVAVEX.EVRERA.GLOBAL.gUsuario.GroupId);
                 }
 
                 // A null permission means no access. null is returned and the host is told
@@ -1132,9 +1132,9 @@ namespace NavegadorFiscalCore.Classes
                 }
                 else
                 {
-                    NavegacionFiscalCore.BusinessLayer.CLS_PermisosNavegador_BAL navegadoressales_BAL = new NavegacionFiscalCore.BusinessLayer.CLS_PermisosNavegador_BAL();
+                    NavegacionFiscalCore.BusinessLayer.CLS_PermisosNavegador_BAL permisosNavegador_BAL = new NavegacionFiscalCore.BusinessLayer.CLS_PermisosNavegador_BAL();
 
-                    dtURLSPermitidas = navegadoressales_BAL.GetURLsByUserPermitidas(CLS_Enums_Info.CatalogoURL.PEMEX.ToString(), userid, userpuestogroupids, userpuesto);
+                    dtURLSPermitidas = permisosNavegador_BAL.GetURLsByUserPermitidas(CLS_Enums_Info.CatalogoURL.PEMEX.ToString(), userid, usergroupids, userpuesto);
                     filter += " and KeyType = 'URL' ";
                 }
 
