@@ -118,6 +118,26 @@ namespace NavegacionFiscal.Tests
         }
 
         [Fact]
+        public void Cada_pestana_del_catalogo_lista_las_URL_de_su_seccion()
+        {
+            int notaria = new CLS_URLNavegador_BAL().Save(new CLS_URLNavegador_Info { Nombre = marca + "notaria", URLPrincipal = "https://" + marca + "/notaria", Seccion = "Notarias" });
+            UrlNavigatorForm form = new UrlNavigatorForm();
+            try
+            {
+                form.Show();
+                DevExpress.XtraBars.Navigation.TabNavigationPage pagina = ((Control)Campo(form, "tabPane")).Controls
+                    .OfType<DevExpress.XtraBars.Navigation.TabNavigationPage>().Single(p => p.Caption == "Notarias");
+                TreeList arbol = pagina.Controls.OfType<TreeList>().Single();
+                Assert.Contains(notaria, arbol.GetNodeList().Select(n => Convert.ToInt32(arbol.GetDataRow(n.Id)["iIdUrl"])));
+            }
+            finally
+            {
+                form.Dispose();
+                Borrar("URLNavegador", "NUM_DOC", notaria);
+            }
+        }
+
+        [Fact]
         public void Catalogo_pone_y_quita_una_relacion()
         {
             int padre = Url("padre"), hija = Url("hija");
