@@ -1,4 +1,6 @@
 using System;
+using LORVAVEX.EVRERA;
+using LORVAVEX.EVRERA.DataAccess;
 using NavegacionFiscalCore.DataLayer;
 using NavegacionFiscalCore.EntityObjects;
 using Xunit;
@@ -25,6 +27,35 @@ namespace NavegacionFiscal.Tests
             Assert.Equal("XAXX010101000", dal.GetFIEL("PEMEX-" + run).RFC);
             Assert.Null(dal.GetFIEL("OTRO-" + run));
             Assert.Equal(pemex, dal.GetNexId());
+        }
+
+        [Fact]
+        public void ReadsBackFromTheDatabaseOfItsConnectionString()
+        {
+            string sistema = GLOBAL.CONFIG.SystemConnectionString;
+            SqlHelper.ExecuteNonQuery("DROP DATABASE IF EXISTS navegacionfiscal_vacia", sistema);
+            SqlHelper.ExecuteNonQuery("CREATE DATABASE navegacionfiscal_vacia", sistema);
+            try
+            {
+                SqlHelper.ExecuteNonQuery("CREATE TABLE navegacionfiscal_vacia.FielTemporal_Navegador LIKE FielTemporal_Navegador", sistema);
+                SqlHelper.ExecuteNonQuery("CREATE TABLE navegacionfiscal_vacia.LV_LIBRO LIKE LV_LIBRO", sistema);
+                SqlHelper.ExecuteNonQuery("INSERT INTO navegacionfiscal_vacia.LV_LIBRO SELECT * FROM LV_LIBRO WHERE NOMBRE = 'FielTemporal_Navegador'", sistema);
+                CLS_FielTemporal_Navegador_DAL dal = new CLS_FielTemporal_Navegador_DAL
+                {
+                    ConnectionString = sistema.Replace("Database=navegacionfiscal;", "Database=navegacionfiscal_vacia;")
+                };
+                string tipo = "OTRA-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                int id = dal.Insert(Fiel(tipo, "EKU9003173C9", 1));
+
+                Assert.Equal(id, dal.GetFIEL(tipo).Id);
+                Assert.Equal(1, dal.GetData(tipo).Rows.Count);
+                Assert.Equal(id, dal.GetNexId());
+                Assert.Null(new CLS_FielTemporal_Navegador_DAL().GetFIEL(tipo));
+            }
+            finally
+            {
+                SqlHelper.ExecuteNonQuery("DROP DATABASE IF EXISTS navegacionfiscal_vacia", sistema);
+            }
         }
 
         private static CLS_FielTemporal_Navegador_Info Fiel(string tipo, string rfc, int tipoCer)

@@ -48,7 +48,7 @@ namespace NavegacionFiscalCore.DataLayer
 		/// <summary>
 		/// The connection string is taken from the system configuration only when that value is
 		/// non-empty. Otherwise it stays null until a caller sets ConnectionString before calling
-		/// Insert or Update.
+		/// Insert, Update or a read.
 		/// </summary>
 		public CLS_FielTemporal_DAL()
 		{
@@ -89,7 +89,7 @@ namespace NavegacionFiscalCore.DataLayer
 		{
 			DataTable table = SqlHelper.ExecuteDatatable(
 		string.Format("SELECT * FROM {0} F WHERE (F.{1} = 1) ", BookName, "ID"),
-		connectionString: CONFIG.SystemConnectionString);
+		connectionString: ConnectionString);
 
 			// Any rows after the first are ignored, so duplicates never reach the caller.
 			if ((table != null) && (table.Rows.Count > 0))
@@ -250,7 +250,7 @@ namespace NavegacionFiscalCore.DataLayer
 
 												string.Format("SELECT * FROM {0} F ORDER BY F.{1}", BookName, "ID"),
 												
-												connectionString: CONFIG.SystemConnectionString);
+												connectionString: ConnectionString);
 
 				return dt;
 			}

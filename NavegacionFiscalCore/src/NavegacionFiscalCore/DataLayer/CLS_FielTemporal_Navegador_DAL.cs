@@ -50,7 +50,7 @@ namespace NavegacionFiscalCore.DataLayer
 		/// <summary>
 		/// The connection string is taken from the system configuration only when that value is
 		/// non-empty. Otherwise it stays null until a caller sets ConnectionString before calling
-		/// Insert or Update.
+		/// Insert, Update or a read.
 		/// </summary>
 		public CLS_FielTemporal_Navegador_DAL()
 		{
@@ -100,7 +100,7 @@ namespace NavegacionFiscalCore.DataLayer
 
 			DataTable table = SqlHelper.ExecuteDatatable(
 		$"SELECT * FROM {BookName} F WHERE (F.TIPO = '{tipoSql}') ", 
-		connectionString: CONFIG.SystemConnectionString);
+		connectionString: ConnectionString);
 
 			if ((table != null) && (table.Rows.Count > 0))
 				return MapFiel(row: table.Rows[0]);
@@ -288,7 +288,7 @@ namespace NavegacionFiscalCore.DataLayer
 
 							"SELECT * FROM " + BookName + " F WHERE (F.TIPO = '" + tipoSql + "') ORDER BY F.ID",
 
-							connectionString: CONFIG.SystemConnectionString);
+							connectionString: ConnectionString);
 
 				return dt;
 			}
@@ -450,7 +450,7 @@ namespace NavegacionFiscalCore.DataLayer
 			// FIRST 1 with ORDER BY ID DESC is Firebird syntax for taking the single highest row.
 			DataTable table = SqlHelper.ExecuteDatatable(
 		string.Format("SELECT FIRST 1 ID FROM {0} F ORDER BY ID DESC", BookName), 
-		connectionString: CONFIG.SystemConnectionString);
+		connectionString: ConnectionString);
 
 			if (table != null)
 			{
