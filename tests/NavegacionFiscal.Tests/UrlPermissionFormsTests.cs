@@ -215,6 +215,36 @@ namespace NavegacionFiscal.Tests
         }
 
         [Fact]
+        public void Permisos_marcar_la_unica_hija_marca_al_padre_y_desmarcarla_lo_desmarca()
+        {
+            BrowserPermissionsForm form = new BrowserPermissionsForm();
+            try
+            {
+                form.Show();
+                TreeList arbol = (TreeList)Campo(form, "tlHistorial");
+                DataTable urls = new DataTable();
+                urls.Columns.Add("ID", typeof(int));
+                urls.Columns.Add("ID_Padre", typeof(int));
+                urls.Columns.Add("Permiso", typeof(bool));
+                urls.Rows.Add(1, 0, false);
+                urls.Rows.Add(2, 1, false);
+                arbol.DataSource = urls;
+                TreeListNode hija = arbol.GetNodeList()[1];
+                // A click as the tree makes it: BeforeCheckNode while the node keeps its old state, then the flip.
+                Action clic = () => { Llamar(form, "TreeList_BeforeCheckNode", new CheckNodeEventArgs(hija)); hija.Checked = !hija.Checked; };
+
+                clic();
+                Assert.True((bool)urls.Rows[0]["Permiso"]);
+                clic();
+                Assert.False((bool)urls.Rows[0]["Permiso"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void Url_permitida_se_guarda_con_una_pagina_agregada_y_otra_quitada()
         {
             PermittedUrlForm form = new PermittedUrlForm();

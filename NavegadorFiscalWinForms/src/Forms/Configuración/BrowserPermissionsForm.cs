@@ -767,7 +767,7 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
             while (node.ParentNode != null)
             {
                 node = node.ParentNode;
-                if (IsParentNodeChecked(node))
+                if (IsParentNodeChecked(node, e.Node))
                     node.CheckState = CheckState.Checked;
                 else
                     node.CheckState = CheckState.Unchecked;
@@ -2115,14 +2115,15 @@ namespace NavegadorFiscalWinForms.Forms.Configuración
         /// </summary>
         /// <param name="parentNode">Nodo que se evaluara.</param>
         /// <returns>True si algún nodo hijo está activado</returns>
-        private bool IsParentNodeChecked(TreeListNode parentNode)
+        private bool IsParentNodeChecked(TreeListNode parentNode, TreeListNode clickedNode)
         {
             // The result is true when at least one direct child is fully checked. For example,
             // with three children of which one is checked, the parent is checked. Grandchildren
-            // and indeterminate children are not looked at.
+            // and indeterminate children are not looked at. The clicked node has not flipped yet,
+            // so it counts with the state it is about to take.
             bool result = false;
             foreach (TreeListNode node in parentNode.Nodes)
-                if (node.CheckState == CheckState.Checked)
+                if (node == clickedNode ? !node.Checked : node.CheckState == CheckState.Checked)
                     result = true;
             return result;
         }
