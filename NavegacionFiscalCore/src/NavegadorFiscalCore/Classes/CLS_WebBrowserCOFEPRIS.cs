@@ -554,9 +554,10 @@ namespace NavegadorFiscalCore.Classes
                 if (HideWebBrowser.IsCreated)
                 {
                     String strElement = Convert.ToString(this.HideWebBrowser.EvalScript(Core.CLS_DownloadConstants.JSSATMensajeError, false));
-                    // When the page shows one of these known texts, the session is dropped and a
-                    // new login is forced straight away, without waiting for the timer.
-                    if (!string.IsNullOrWhiteSpace(strElement) && validosmsg.Find(m => strElement.Contains(m)) != null)
+                    // When the page shows a message that is none of these known texts, the session
+                    // is dropped and a new login is forced straight away, without waiting for the
+                    // timer.
+                    if (!string.IsNullOrWhiteSpace(strElement) && validosmsg.Find(m => strElement.Contains(m)) == null)
                     {
                         this.IsLoginReset = true;
                         this.IsSesionIniciada = false;

@@ -218,7 +218,7 @@ namespace NavegadorFiscalCore.Classes
                         {
                             sendStopLogin();
                         }
-                        else if (url_nav == "wwwmat.siat.sat.gob.mx/PRESENTAR/OPCIONCONFIRMAR" || url_nav == "wwwmat.siat.sat.gob.mx/pasat/PRESENTAR/COMPLETO")
+                        else if (url_nav == "WWWMAT.SIAT.SAT.GOB.MXOPCIONCONFIRMAR" || url_nav == "WWWMAT.SIAT.SAT.GOB.MX/PASATCOMPLETO")
                         {
                             if (IsLogin && !IsSesionIniciada && !IsError)
                             {
@@ -1096,6 +1096,7 @@ namespace NavegadorFiscalCore.Classes
                         _IEWB.EvalScript(@"document.getElementById('nombreR').value = 'REP' + """ + EscaparJs(RFC) + @""";", false);
                         _IEWB.EvalScript(@"document.getElementById('permisoN').value = 'PER' + """ + EscaparJs(RFC) + @""";", false);
                         _IEWB.EvalScript("document.getElementsByName('Submit')[0].click();", false);
+                        break;
                     }
                     else
                     {
@@ -1227,10 +1228,11 @@ namespace NavegadorFiscalCore.Classes
 
         /// <summary>
         /// Predicate for ValidateLogin: true when the current URL contains the entry's final URL.
+        /// An entry with a blank final URL never matches.
         /// </summary>
         private bool ExistURLFinal(CLS_URLNavegador_Info u)
         {
-            return HideWebBrowser.Url.Contains(u.URLFinal);
+            return !string.IsNullOrWhiteSpace(u.URLFinal) && HideWebBrowser.Url.Contains(u.URLFinal);
         }
         #endregion
     }

@@ -335,7 +335,7 @@ namespace NavegadorFiscalCore.Classes
                     case 1:
                     case 2:
                     case 99:
-                        if ((DateTime.Now - this.TimeLogin).Milliseconds <= this.TimerLogin.Interval)
+                        if ((DateTime.Now - this.TimeLogin).TotalMilliseconds <= this.TimerLogin.Interval)
                         {
                             CallBack.FireEvent(new CLS_BackgroundResponseInfo
                             {

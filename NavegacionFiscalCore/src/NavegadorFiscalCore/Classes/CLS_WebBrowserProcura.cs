@@ -533,9 +533,10 @@ namespace NavegadorFiscalCore.Classes
       {
 
         Boolean HayPermiso = false;
-        // The match is a substring test: the current URL must be contained in the stored URL, not
-        // the other way round. An empty or null table always denies access.
-        if (dtURLSPermitidas != null && dtURLSPermitidas.Rows.Count > 0 && dtURLSPermitidas.Rows.Cast<DataRow>().Where(row => row["URL"].ToString().Contains(URL)).ToList().Count > 0)
+        // The match is a substring test: the stored URL must be contained in the current URL, so
+        // a page below it or with a query string is allowed too. An empty or null table always
+        // denies access.
+        if (dtURLSPermitidas != null && dtURLSPermitidas.Rows.Count > 0 && dtURLSPermitidas.Rows.Cast<DataRow>().Where(row => URL.Contains(row["URL"].ToString())).ToList().Count > 0)
         {
           HayPermiso = true;
 
